@@ -114,6 +114,22 @@ namespace ElbeNor.XPSTools
         }
 
         /// <summary>
+        /// Converts a flowDocument to xps, overwriting the file
+        /// </summary>
+        public static void FlowDocumentToXps(FlowDocument flowDocument, string destXpsFile, ParserContext context)
+        {
+            FlowDocumentToXps(flowDocument, destXpsFile, context, XPSWriteMode.Overwrite);
+        }
+
+        /// <summary>
+        /// Converts a flowDocument to xps, overwriting the file
+        /// </summary>
+        public static void FlowDocumentToXps(FlowDocument flowDocument, string destXpsFile)
+        {
+            FlowDocumentToXps(flowDocument, destXpsFile, null, XPSWriteMode.Overwrite);
+        }
+
+        /// <summary>
         /// Converts a XAML stream to XPS file
         /// </summary>
         /// <param name="srcXamlStream">XAML stream TO package</param>

@@ -890,7 +890,7 @@ namespace ElbeNor.Factory
             string[] templateList = Directory.GetDirectories(rootPath);
             for (int i = 0; i < templateList.Length; i++)
             {
-                templateList[i] = templateList[i].Substring(templateList[i].LastIndexOf(@"\") + 1);
+                templateList[i] = Path.GetFileName(templateList[i]);
             }
             return templateList;
         }
@@ -991,7 +991,7 @@ namespace ElbeNor.Factory
         private string ProposalDestinataries(ProjectDataSet project)
         {
             string destinataries = "";
-            foreach (DataRow rowUnit in project.BacklogItemUnit.Select("Type=" + 6))
+            foreach (DataRow rowUnit in project.BacklogItemUnit.Select("Type=" + (short)ProjectDataSet.BacklogItemUnitType.ClientContact))
             {
                 ProjectDataSet.BacklogItemUnitRow unit = (ProjectDataSet.BacklogItemUnitRow)rowUnit;
                 foreach (DataRow rowRole in project.ProjectRole.Select("UnitName='" + unit.UnitName + "'"))

@@ -9,11 +9,10 @@ using System.Windows.Controls;
 using System.Data;
 using System.Diagnostics;
 using ElbeNor.Factory.Windows;
-using Microsoft.Windows.Controls;
 
 namespace ElbeNor.Factory
 {
-    public class Helper
+    public static class Helper
     {
         public static BitmapSource ToBitmapSource(System.Drawing.Bitmap bitmap)
         {
@@ -48,7 +47,7 @@ namespace ElbeNor.Factory
             return true;
         }
 
-        public static T GetRowFromRowView<T>(object dataContext)
+        public static T GetRowFromRowView<T>(this object dataContext)
         {
             if (dataContext == null)
                 return default(T);
@@ -123,7 +122,7 @@ namespace ElbeNor.Factory
         /// Depth-first search: each child is checked and then its subtree before the next sibling,
         /// so the first match in that order wins.
         /// </summary>
-        public static T GetObjectOfTypeInVisualTree<T>(DependencyObject dpob) where T : DependencyObject
+        public static T GetObjectOfTypeInVisualTree<T>(this DependencyObject dpob) where T : DependencyObject
         {
             int numChildren = VisualTreeHelper.GetChildrenCount(dpob);
             for (int i = 0; i < numChildren; i++)
@@ -169,7 +168,7 @@ namespace ElbeNor.Factory
             if (rowObject == null)
                 return null;
 
-            Microsoft.Windows.Controls.Primitives.DataGridCellsPresenter presenter = Helper.GetObjectOfTypeInVisualTree<Microsoft.Windows.Controls.Primitives.DataGridCellsPresenter>(rowObject);
+            System.Windows.Controls.Primitives.DataGridCellsPresenter presenter = Helper.GetObjectOfTypeInVisualTree<System.Windows.Controls.Primitives.DataGridCellsPresenter>(rowObject);
 
             // Cells may be virtualized; if none exists, scroll the column into view and look
             // again.

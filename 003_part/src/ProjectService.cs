@@ -607,12 +607,12 @@ public class ProjectService : System.Web.Services.WebService
     [SoapHeader("FactoryHeader", Direction = SoapHeaderDirection.InOut)]
     public string ValidateTask(TaskDataSet task)
     {
-        // Validation failures come back as the exception message rather than a SOAP fault; null
-        // means the task passed.
+        // Validation failures come back as the message ValidateTask returns, other errors as the
+        // exception message, rather than a SOAP fault; null means the task passed.
         string result = null;
         try
         {
-            Factory.Current.ValidateTask(task);
+            result = Factory.Current.ValidateTask(task);
         }
         catch (Exception e)
         {
@@ -624,15 +624,14 @@ public class ProjectService : System.Web.Services.WebService
     }
 
     /// <summary>
-    /// Directory holding the requested .asmx file, taken from the physical path up to its last
-    /// backslash. Assumes a Windows path; with no backslash LastIndexOf returns -1 and Substring
-    /// throws.
+    /// Directory holding the requested .asmx file, taken from the physical path up to and
+    /// including its last separator, a backslash on Windows and a slash elsewhere.
     /// </summary>
     private string ServiceFilePath
     {
         get
         {
-            return Context.Request.PhysicalPath.Substring(0, Context.Request.PhysicalPath.LastIndexOf(@"\"));
+            return Context.Request.PhysicalPath.Substring(0, Context.Request.PhysicalPath.LastIndexOfAny(@"\/".ToCharArray()) + 1);
         }
     }
 

@@ -121,7 +121,6 @@ namespace ElbeNor.Factory.Tail {
             for (int i = 0; i < fileNames.Length; i++)
             {
                 fileNames[i] = fileNames[i].Replace("\r", "");
-                fileNames[i] = fileNames[i] + fileChanges.StandardOutput.CurrentEncoding.WindowsCodePage.ToString() + " " + fileChanges.StandardOutput.CurrentEncoding.EncodingName + " " + fileChanges.StandardOutput.CurrentEncoding.CodePage;
                 if (fileNames[i].Length > 4)
                 {
                     // Drops the status columns that svnlook puts before each path. For example, "U

@@ -474,7 +474,7 @@ namespace ElbeNor.Factory.Data {
             internal void ValidadeEstimatedStartDate(DataColumnChangeEventArgs e) {
                 DateTime newStartDate = (DateTime)e.ProposedValue;
 
-                if (newStartDate > FirstSprint.ExpirationDate) {
+                if (FirstSprint != null && newStartDate > FirstSprint.ExpirationDate) {
                     throw new Exception("Project Start Date can not be after the first sprint Expiration date.");
                 }
             }

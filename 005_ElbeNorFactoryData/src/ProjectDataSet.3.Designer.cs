@@ -226,7 +226,7 @@ namespace ElbeNor.Factory.Data {
                 double hours;
                 object didashours;
 
-                foreach (System.Data.DataRow dr in unitTable.Select("Type <> " + (short)ProjectUnitType.Scope +
+                foreach (System.Data.DataRow dr in unitTable.Select("Type <> " + (short)BacklogItemUnitType.Scope +
                     " and ProjectUId='" + this.ProjectUId + "'")) {
                     unitRow = (ProjectDataSet.BacklogItemUnitRow)dr;
                     hours = 0;

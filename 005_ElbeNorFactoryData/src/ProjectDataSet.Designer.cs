@@ -665,7 +665,7 @@ namespace ElbeNor.Factory.Data {
             visible.Constraints.Clear();
             this.Tables.Add(visible);
 
-            foreach(DataRow unitRow in this.BacklogItemUnit.Select("Type <> " + (short)global::ElbeNor.Factory.Data.BacklogItemUnit.ItemType.Attribute))
+            foreach(DataRow unitRow in this.BacklogItemUnit.Select("Type <> " + (short)BacklogItemUnitType.Attribute))
             {
                 BacklogItemUnitRow backlogItemUnitRow = (BacklogItemUnitRow)unitRow;
                 DataColumn dCol = this.VisibleBacklogItem.Columns.Add(GetVisibleUnitColumnName(backlogItemUnitRow.UnitName), typeof(double));

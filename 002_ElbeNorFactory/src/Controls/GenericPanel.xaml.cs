@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using ElbeNor.Factory.Data;
-using ElbeNor.Wpf;
 using System.Windows.Input;
 using System.Windows.Controls.Primitives;
 

@@ -10,7 +10,6 @@ using ElbeNor.WPFTools;
 using System.Data;
 using ElbeNor.Factory.Windows;
 using System.Deployment.Application;
-using ElbeNor.Factory.WebReference;
 using System.Windows.Controls.Primitives;
 
 namespace ElbeNor.Factory.Controls
@@ -87,7 +86,7 @@ namespace ElbeNor.Factory.Controls
         internal static readonly DependencyPropertyKey ProjectsCountKey =
             DependencyProperty.RegisterReadOnly("ProjectsCount", typeof(int),
                                                 typeof(ProjectListBox),
-                                                new PropertyMetadata(null));
+                                                new PropertyMetadata(0));
 
         public static readonly DependencyProperty ProjectsCountProperty = ProjectListBox.ProjectsCountKey.DependencyProperty;
 

@@ -139,7 +139,7 @@ namespace ElbeNor.Factory.Controls
 			System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
 			// The suggested name is the client name, " - ", the project name, then the resource
 			// suffix.
-			dialog.FileName = this.Project.ClientName + @" - " + this.Project.ProjectName + Resources._Proposal_xps;
+			dialog.FileName = this.Project.ClientName + @" - " + this.Project.ProjectName + Properties.Resources._Proposal_xps;
 			dialog.Filter = @"XPS File|*.xps";
 			System.Windows.Forms.DialogResult result = dialog.ShowDialog();
 
@@ -172,7 +172,7 @@ namespace ElbeNor.Factory.Controls
             }
             catch (Exception exception)
             {
-                Error.ShowError(exception, Resources.COULD_NOT_PREVIEW_PROPOSAL);
+                Error.ShowError(exception, Properties.Resources.COULD_NOT_PREVIEW_PROPOSAL);
             }
 
             return xaml;
@@ -209,7 +209,7 @@ namespace ElbeNor.Factory.Controls
 			}
 			catch (Exception exception)
 			{
-				Error.ShowError(exception, Resources.COULD_NOT_RENDER_PROPOSAL);
+				Error.ShowError(exception, Properties.Resources.COULD_NOT_RENDER_PROPOSAL);
 				return;
 			}
 		}
@@ -234,7 +234,7 @@ namespace ElbeNor.Factory.Controls
 			
 			
 			// The clause key is a new lowercase GUID string.
-			this.DataContextAsProjectDataSet.ProposalObservation.AddProposalObservationRow(this.SelectedProposal, Resources.New_clause, "", System.Guid.NewGuid().ToString().ToLower(), maxOrder);
+			this.DataContextAsProjectDataSet.ProposalObservation.AddProposalObservationRow(this.SelectedProposal, Properties.Resources.New_clause, "", System.Guid.NewGuid().ToString().ToLower(), maxOrder);
 		}
 
 		private void remove_MouseLeftButtonDown (object sender, MouseButtonEventArgs e)
@@ -263,7 +263,7 @@ namespace ElbeNor.Factory.Controls
 			}
 			catch(Exception exception)
 			{
-				Error.ShowError(exception, Resources.COULD_NOT_READ_PROPOSAL);
+				Error.ShowError(exception, Properties.Resources.COULD_NOT_READ_PROPOSAL);
 				return;
 			}
 			// An empty template reply adds nothing and shows no message.
@@ -279,11 +279,11 @@ namespace ElbeNor.Factory.Controls
 			Int16 proposalNumber = (Int16)(this.DataContextAsProjectDataSet.Proposal.Count + 1);
 			if (proposalNumber == 1)
 			{
-				proposalRow.ProposalName = Resources.Proposal;
+				proposalRow.ProposalName = Properties.Resources.Proposal;
 			}
 			else
 			{
-				proposalRow.ProposalName = Resources.Proposal + @" " + (proposalNumber - 1).ToString();
+				proposalRow.ProposalName = Properties.Resources.Proposal + @" " + (proposalNumber - 1).ToString();
 			}
 			proposalRow.ProposalNumber = proposalNumber;
 			proposalRow.ProjectUId = this.DataContextAsProjectDataSet.Project[0].ProjectUId;
@@ -356,7 +356,7 @@ namespace ElbeNor.Factory.Controls
 			// already says Rejected. Answering No restores the old status and clears the reason.
 			this.SelectedProposal.Status = (Int16)ProposalStatus.Rejected;
 
-			MessageBoxResult result = Error.ShowDialog(Resources.Confirm_reject_proposal, Resources.Reject_Proposal, MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No);
+			MessageBoxResult result = Error.ShowDialog(Properties.Resources.Confirm_reject_proposal, Properties.Resources.Reject_Proposal, MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No);
 			if (result == MessageBoxResult.No)
 			{
 				this.SelectedProposal.Status = status;
@@ -365,19 +365,19 @@ namespace ElbeNor.Factory.Controls
 			}
 
 			string message = null;
-			FactoryService.ProjectDataSet projectDataSet = null;
+			ProjectDataSet projectDataSet = null;
 			try
 			{
 				projectDataSet = Client.Service.RejectProposal(Client.ConvertToProxyProjectDataSet(this.DataContextAsProjectDataSet), this.SelectedProposal.ProposalUId, out message);
 			}
 			catch (Exception exception)
 			{
-				Error.ShowError(exception, Resources.COULD_NOT_REJECT_PROPOSAL);
+				Error.ShowError(exception, Properties.Resources.COULD_NOT_REJECT_PROPOSAL);
 			}
 			// A message from the server is shown as a warning, and nothing is merged or accepted.
 			if (message != null)
 			{
-				Error.ShowDialog(message, Resources.Reject_Proposal, MessageBoxButton.OK, MessageBoxImage.Warning, MessageBoxResult.OK);
+				Error.ShowDialog(message, Properties.Resources.Reject_Proposal, MessageBoxButton.OK, MessageBoxImage.Warning, MessageBoxResult.OK);
 				return;
 			}
 
@@ -388,7 +388,7 @@ namespace ElbeNor.Factory.Controls
 				//This check prevents from error incase if it there is notification task, which doesn't return project id.
 				if (projectDataSet.Project.Count > 0)
 				{
-					this.Client.UpdateSelectedProject(projectDataSet.Project[0]);
+					Client.UpdateSelectedProject(projectDataSet.Project[0]);
 				}
 			}
 			// Clears the pending changes, so the merged state becomes the baseline for the next
@@ -404,32 +404,32 @@ namespace ElbeNor.Factory.Controls
 		private void ApproveProposal_Executed(object sender, ExecutedRoutedEventArgs e)
 		{
 			// The confirmation defaults to No.
-			MessageBoxResult result = Error.ShowDialog(Resources.Confirm_approve_proposal, Resources.Approve_Proposal, MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No);
+			MessageBoxResult result = Error.ShowDialog(Properties.Resources.Confirm_approve_proposal, Properties.Resources.Approve_Proposal, MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No);
 			if (result == MessageBoxResult.No)
 			{
 				return;
 			}
 
 			string message = null;
-			FactoryService.ProjectDataSet projectDataSet = null;
+			ProjectDataSet projectDataSet = null;
 			try
 			{
 				projectDataSet = Client.Service.ApproveProposal(Client.ConvertToProxyProjectDataSet(this.DataContextAsProjectDataSet), this.SelectedProposal.ProposalUId, out message);
 			}
 			catch (Exception exception)
 			{
-				Error.ShowError(exception, Resources.COULD_NOT_APPROVE_PROPOSAL);
+				Error.ShowError(exception, Properties.Resources.COULD_NOT_APPROVE_PROPOSAL);
 			}
 			if (message != null)
 			{
-				Error.ShowDialog(message, Resources.Approve_Proposal, MessageBoxButton.OK, MessageBoxImage.Warning, MessageBoxResult.OK);
+				Error.ShowDialog(message, Properties.Resources.Approve_Proposal, MessageBoxButton.OK, MessageBoxImage.Warning, MessageBoxResult.OK);
 				return;
 			}
 
 			if (projectDataSet != null)
 			{
 				this.DataContextAsProjectDataSet.Merge(projectDataSet);
-				this.Client.UpdateSelectedProject(projectDataSet.Project[0]);
+				Client.UpdateSelectedProject(projectDataSet.Project[0]);
 			}
 			this.DataContextAsProjectDataSet.AcceptChanges();
 		}
@@ -441,7 +441,7 @@ namespace ElbeNor.Factory.Controls
 
 		private void EditProposalRoles_Executed(object sender, ExecutedRoutedEventArgs e)
 		{
-			this.Client.ShowEditRoleWindow(this.DataContextAsProjectDataSet, true);
+			Client.ShowEditRoleWindow(this.DataContextAsProjectDataSet, true);
 		}
 
 		/// <summary>

@@ -9,8 +9,6 @@ namespace ElbeNor.Factory.Controls
     using System.Windows.Controls;
     using System.Windows.Media.Animation;
     using ElbeNor.Factory.Windows;
-    using ElbeNor.Factory.Extensions;
-    using ElbeNor.Factory.Program;
     using ElbeNor.Factory.Properties;
 
     /// <summary>
@@ -136,7 +134,7 @@ namespace ElbeNor.Factory.Controls
             }
             catch (Exception ex)
             {
-                Error.ShowError(ex, Resources.COULD_NOT_READ_IMPACTED_ITEMS);
+                Error.ShowError(ex, Properties.Resources.COULD_NOT_READ_IMPACTED_ITEMS);
             }
             // When the call fails, this binds the empty table of the new dataset, so the rows from
             // the last load are cleared.
@@ -160,7 +158,7 @@ namespace ElbeNor.Factory.Controls
             }
             catch (Exception ex)
             {
-                Error.ShowError(ex, Resources.COULD_NOT_READ_IMPACTED_ITEMS);
+                Error.ShowError(ex, Properties.Resources.COULD_NOT_READ_IMPACTED_ITEMS);
             }
             this.impactedItemsListBox.ItemsSource = dataSet.TaskTailImpactedItem;
         }
@@ -182,7 +180,7 @@ namespace ElbeNor.Factory.Controls
             }
             catch (Exception ex)
             {
-                Error.ShowError(ex, Resources.COULD_NOT_READ_IMPACTED_TASKS);
+                Error.ShowError(ex, Properties.Resources.COULD_NOT_READ_IMPACTED_TASKS);
             }
             this.taskListView.ItemsSource = dataSet.TaskResume;
         }
@@ -205,7 +203,7 @@ namespace ElbeNor.Factory.Controls
             }
             catch (Exception ex)
             {
-                Error.ShowError(ex, Resources.COULD_NOT_READ_IMPACTED_TASKS);
+                Error.ShowError(ex, Properties.Resources.COULD_NOT_READ_IMPACTED_TASKS);
             }
             this.taskListView.ItemsSource = dataSet.TaskResume;
         }

@@ -8,8 +8,6 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using ElbeNor.Factory.Windows;
 using ElbeNor.Factory.Data;
-using Factory;
-using Factory.FactorySessionServices;
 using ElbeNor.WPFTools;
 using ElbeNor.Factory.Properties;
 using System.Data;
@@ -116,7 +114,7 @@ namespace ElbeNor.Factory.Controls
 			}
 			catch (Exception ex)
 			{
-				Error.ShowError(ex, Resources.COULD_NOT_READ_TASKS);
+				Error.ShowError(ex, Properties.Resources.COULD_NOT_READ_TASKS);
 				return false;
 			}
 
@@ -397,8 +395,8 @@ namespace ElbeNor.Factory.Controls
 		{
 			if (promptConfirmation)
 			{
-				MessageBoxResult result = Error.ShowDialog(string.Format(Resources.Move_task_to_item, task.TaskName, backlogItemNumber),
-														Resources.Move_Task, MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No);
+				MessageBoxResult result = Error.ShowDialog(string.Format(Properties.Resources.Move_task_to_item, task.TaskName, backlogItemNumber),
+														Properties.Resources.Move_Task, MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.No);
 				
 				// Only an explicit No cancels; the default button is No.
 				if (result == MessageBoxResult.No)

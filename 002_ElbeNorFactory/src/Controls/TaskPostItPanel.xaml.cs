@@ -6,9 +6,6 @@ using System.Windows.Input;
 using ElbeNor.Factory.Data.TaskDataSetTableAdapters;
 using ElbeNor.WPFTools;
 using System.Windows.Media.Animation;
-using ElbeNor.Factory.BusinessLogic.TaskBLTableAdapters;
-using ElbeNor.Factory.Data.Common;
-using ElbeNor.Factory.BusinessLogic;
 
 
 namespace ElbeNor.Factory.Controls

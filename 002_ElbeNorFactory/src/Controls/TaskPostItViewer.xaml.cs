@@ -7,12 +7,9 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Data;
 using ElbeNor.WPFTools;
-using ElbeNor.Factory.Data.Common;
 using ElbeNor.Factory.Data.TaskDataSetTableAdapters;
 using System.Windows.Media.Animation;
 using ElbeNor.Factory.Windows;
-using ElbeNor.Factory.Data.BacklogItemDataSetTableAdapters;
-using ElbeNor.Factory.Data.BackupDataSetTableAdapters;
 using System.Windows.Controls.Primitives;
 
 namespace ElbeNor.Factory.Controls

@@ -30,14 +30,14 @@ namespace ElbeNor.Factory.Controls
             SearchTextKey.DependencyProperty;
 
         internal static readonly DependencyPropertyKey BugOnlyFilterKey =
-            DependencyProperty.RegisterReadOnly("BugOnlyFilter", typeof(bool), typeof(TaskToolBar), new PropertyMetadata(null));
+            DependencyProperty.RegisterReadOnly("BugOnlyFilter", typeof(bool), typeof(TaskToolBar), new PropertyMetadata(false));
 
         public static readonly DependencyProperty BugOnlyFilterProperty =
             BugOnlyFilterKey.DependencyProperty;
         
         
         internal static readonly DependencyPropertyKey ImpedimentOnlyFilterKey =
-            DependencyProperty.RegisterReadOnly("ImpedimentOnlyFilter", typeof(bool), typeof(TaskToolBar), new PropertyMetadata(null));
+            DependencyProperty.RegisterReadOnly("ImpedimentOnlyFilter", typeof(bool), typeof(TaskToolBar), new PropertyMetadata(false));
 
         public static readonly DependencyProperty ImpedimentOnlyFilterProperty =
             ImpedimentOnlyFilterKey.DependencyProperty;

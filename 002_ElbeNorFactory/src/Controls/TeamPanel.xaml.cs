@@ -127,10 +127,6 @@ namespace ElbeNor.Factory.Controls
 			// The key is a fresh GUID string in lower case.
 			drv["ProjectRoleUId"] = Guid.NewGuid().ToString().ToLower();
 			drv["UnitName"] = unit.UnitName;
-			// The flag is false only for units whose Type is ProductOwner; every other unit
-			// creates a client-contact role.
-			drv["ClientContactRole"] =
-				!(unit.Type == (int)TeamRoles.ProductOwner);
 			// CommitNew ends the pending add so the row becomes a normal list item. UpdateLayout
 			// then generates its ListBoxItem, which ContainerFromItem below needs in order to find
 			// it.

@@ -59,7 +59,7 @@ namespace ElbeNor.Factory.Reports
       List<String> templateList = new List<string>();
       for (int i = 0; i < tmpList.Length; i++)
       {
-        string tmpName = tmpList[i].Substring(tmpList[i].LastIndexOf("\\") + 1);
+        string tmpName = Path.GetFileName(tmpList[i]);
         // File names starting with an underscore are left out of the selectable list.
         if (!tmpName.StartsWith("_"))
           templateList.Add(tmpName);

@@ -50,6 +50,11 @@ namespace ElbeNor.Factory.Windows
         private void window_Loaded(object sender, RoutedEventArgs e)
         {
             Client.FactoryMainWindow.IsPopUpOpened = true;
+
+            // The grid shows the fixed costs of this proposal only.
+            ProjectDataSet data = window.DataContext as ProjectDataSet;
+            if (data != null)
+                fixedCostsDataGrid.ItemsSource = new System.Data.DataView(data.ProposalFixedCostItem, "ProposalUId='" + ProposalUId + "'", "ItemName", System.Data.DataViewRowState.CurrentRows);
         }
 
         #endregion
@@ -82,7 +87,7 @@ namespace ElbeNor.Factory.Windows
         /// Gives each grid-added row its defaults: payable, a new lowercase GUID as its id, the
         /// owning proposal and a zero value.
         /// </summary>
-        private void fixedCostsDataGrid_InitializingNewItem(object sender, Microsoft.Windows.Controls.InitializingNewItemEventArgs e)
+        private void fixedCostsDataGrid_InitializingNewItem(object sender, System.Windows.Controls.InitializingNewItemEventArgs e)
         {
             ProjectDataSet.ProposalFixedCostItemRow row = Helper.GetRowFromRowView<ProjectDataSet.ProposalFixedCostItemRow>(e.NewItem);
             row.Payable = true;

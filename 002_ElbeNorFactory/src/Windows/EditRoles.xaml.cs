@@ -4,7 +4,6 @@ using System.Windows.Documents;
 using System.Data;
 using ElbeNor.WPFTools;
 using ElbeNor.Factory.Data;
-using Microsoft.Windows.Controls;
 using System.Windows.Controls;
 using System.Windows.Input;
 using ElbeNor.XPSTools;
@@ -74,7 +73,7 @@ namespace ElbeNor.Factory.Windows
         /// <summary>
         /// Set UnitName and Required values for new rows.
         /// </summary>        
-        private void backlogItemUnitDataGrid_InitializingNewItem(object sender, Microsoft.Windows.Controls.InitializingNewItemEventArgs e)
+        private void backlogItemUnitDataGrid_InitializingNewItem(object sender, System.Windows.Controls.InitializingNewItemEventArgs e)
         {
             ProjectDataSet.BacklogItemUnitRow row = Helper.GetRowFromRowView<ProjectDataSet.BacklogItemUnitRow>(e.NewItem);
             // Assumes the table belongs to a ProjectDataSet with at least one project row.
@@ -116,8 +115,8 @@ namespace ElbeNor.Factory.Windows
 
         private void Save_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            // Edits are already in the bound table, so saving only closes the dialog.
-            this.Close();
+            // Edits are already in the bound table, so saving only closes the dialog, accepted.
+            this.DialogResult = true;
         }
 
         private void Undo_Executed(object sender, ExecutedRoutedEventArgs e)

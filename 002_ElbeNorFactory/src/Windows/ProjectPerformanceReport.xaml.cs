@@ -4,8 +4,6 @@ using System.Windows.Markup;
 using System.Windows.Documents;
 using System.IO;
 using System.Text;
-using Client = ElbeNor.Factory.Client.Client;
-using Error=ElbeNor.Factory.Error;
 using System;
 using ElbeNor.Factory.Data;
 using System.Data;
@@ -113,7 +111,7 @@ namespace ElbeNor.Factory.Windows
             dialog.FileName = Properties.Resources.Project_Performance_Report + ".xps";
 			dialog.Filter = "XPS File|*.xps";
 			DialogResult overwrite = dialog.ShowDialog();
-			if (overwrite == DialogResult.Cancel)
+			if (overwrite == System.Windows.Forms.DialogResult.Cancel)
 				return;
 			Client.FactoryMainWindow.IsWaiting = true;
 			XPSHelper.FlowDocumentToXps(flowDocumentViewer.Document, dialog.FileName);

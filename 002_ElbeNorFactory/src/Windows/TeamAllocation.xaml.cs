@@ -13,8 +13,6 @@ using System.Data;
 using System.Windows.Media.Effects;
 using ElbeNor.WPFTools;
 using Microsoft.Win32;
-using Microsoft.Windows.Controls;
-using Microsoft.Windows.Controls.Primitives;
 
 
 namespace ElbeNor.Factory.Windows

@@ -134,7 +134,7 @@ namespace ElbeNor.Factory.Windows
 		/// wrapped in brackets, and quotes are doubled. For example, O'[a]% becomes O''[[]a[]][%].
 		/// Null or empty input returns empty, so only the pattern's own wildcards remain.
 		/// </summary>
-		private static string EscapeLikeValue(string value)
+		internal static string EscapeLikeValue(string value)
 		{
 			if (string.IsNullOrEmpty(value))
 			{

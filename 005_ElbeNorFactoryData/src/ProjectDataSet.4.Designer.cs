@@ -1,4 +1,4 @@
-namespace ElbeNor.Factory.FactoryService {
+namespace ElbeNor.Factory.Data {
     using System;
     
     
@@ -6,7 +6,6 @@ namespace ElbeNor.Factory.FactoryService {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class ProjectDataSet : global::System.Data.DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ProjectRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -351,7 +350,7 @@ namespace ElbeNor.Factory.FactoryService {
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SprintRow : global::System.Data.DataRow {
+        public partial class SprintRow : global::System.Data.DataRow {
             
             private SprintDataTable tableSprint;
             
@@ -403,146 +402,6 @@ namespace ElbeNor.Factory.FactoryService {
                 }
                 set {
                     this[this.tableSprint.TitleColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime CreateDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableSprint.CreateDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CreateDate\' in table \'Sprint\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSprint.CreateDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime ExpirationDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableSprint.ExpirationDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ExpirationDate\' in table \'Sprint\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSprint.ExpirationDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int Status {
-                get {
-                    try {
-                        return ((int)(this[this.tableSprint.StatusColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Status\' in table \'Sprint\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSprint.StatusColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime ApprovalDate {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableSprint.ApprovalDateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ApprovalDate\' in table \'Sprint\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSprint.ApprovalDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProjectRow ProjectRow {
-                get {
-                    return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["Project_Sprint"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Project_Sprint"]);
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTitleNull() {
-                return this.IsNull(this.tableSprint.TitleColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTitleNull() {
-                this[this.tableSprint.TitleColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCreateDateNull() {
-                return this.IsNull(this.tableSprint.CreateDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCreateDateNull() {
-                this[this.tableSprint.CreateDateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsExpirationDateNull() {
-                return this.IsNull(this.tableSprint.ExpirationDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetExpirationDateNull() {
-                this[this.tableSprint.ExpirationDateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStatusNull() {
-                return this.IsNull(this.tableSprint.StatusColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStatusNull() {
-                this[this.tableSprint.StatusColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsApprovalDateNull() {
-                return this.IsNull(this.tableSprint.ApprovalDateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetApprovalDateNull() {
-                this[this.tableSprint.ApprovalDateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BacklogItemHoursRow[] GetBacklogItemHoursRows() {
-                if ((this.Table.ChildRelations["FK_BacklogItemHours_Sprint"] == null)) {
-                    return new BacklogItemHoursRow[0];
-                }
-                else {
-                    return ((BacklogItemHoursRow[])(base.GetChildRows(this.Table.ChildRelations["FK_BacklogItemHours_Sprint"])));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProposalItemRow[] GetProposalItemRows() {
-                if ((this.Table.ChildRelations["Sprint_ProposalItem"] == null)) {
-                    return new ProposalItemRow[0];
-                }
-                else {
-                    return ((ProposalItemRow[])(base.GetChildRows(this.Table.ChildRelations["Sprint_ProposalItem"])));
                 }
             }
         }
@@ -972,8 +831,630 @@ namespace ElbeNor.Factory.FactoryService {
             public void SetVerifiedDateNull() {
                 this[this.tableBacklogItem.VerifiedDateColumn] = global::System.Convert.DBNull;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVerifiedByNull() {
+                return this.IsNull(this.tableBacklogItem.VerifiedByColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVerifiedByNull() {
+                this[this.tableBacklogItem.VerifiedByColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidatedDateNull() {
+                return this.IsNull(this.tableBacklogItem.ValidatedDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidatedDateNull() {
+                this[this.tableBacklogItem.ValidatedDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsValidatedByNull() {
+                return this.IsNull(this.tableBacklogItem.ValidatedByColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetValidatedByNull() {
+                this[this.tableBacklogItem.ValidatedByColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCancelReasonNull() {
+                return this.IsNull(this.tableBacklogItem.CancelReasonColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCancelReasonNull() {
+                this[this.tableBacklogItem.CancelReasonColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BacklogItemHoursRow[] GetBacklogItemHoursRows() {
+                if ((this.Table.ChildRelations["FK_BacklogItemHours_BacklogItem"] == null)) {
+                    return new BacklogItemHoursRow[0];
+                }
+                else {
+                    return ((BacklogItemHoursRow[])(base.GetChildRows(this.Table.ChildRelations["FK_BacklogItemHours_BacklogItem"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProposalItemRow[] GetProposalItemRows() {
+                if ((this.Table.ChildRelations["BacklogItem_ProposalItem"] == null)) {
+                    return new ProposalItemRow[0];
+                }
+                else {
+                    return ((ProposalItemRow[])(base.GetChildRows(this.Table.ChildRelations["BacklogItem_ProposalItem"])));
+                }
+            }
+        }
+
+        public partial class RiskRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Actions {
+                get {
+                    try {
+                        return ((string)(this[this.tableRisk.ActionsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Actions\' in table \'Risk\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRisk.ActionsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime CreateDate {
+                get {
+                    return ((global::System.DateTime)(this[this.tableRisk.CreateDateColumn]));
+                }
+                set {
+                    this[this.tableRisk.CreateDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProjectRow ProjectRow {
+                get {
+                    return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["Project_Risk"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["Project_Risk"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsActionsNull() {
+                return this.IsNull(this.tableRisk.ActionsColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetActionsNull() {
+                this[this.tableRisk.ActionsColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ProjectPaymentRow : global::System.Data.DataRow {
+
+            private ProjectPaymentDataTable tableProjectPayment;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal ProjectPaymentRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProjectPayment = ((ProjectPaymentDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string PaymentUId {
+                get {
+                    return ((string)(this[this.tableProjectPayment.PaymentUIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPayment.PaymentUIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string ProjectUId {
+                get {
+                    return ((string)(this[this.tableProjectPayment.ProjectUIdColumn]));
+                }
+                set {
+                    this[this.tableProjectPayment.ProjectUIdColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProposalApprovedRow : global::System.Data.DataRow {
+
+            private ProposalApprovedDataTable tableProposalApproved;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal ProposalApprovedRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProposalApproved = ((ProposalApprovedDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string ProposalUId {
+                get {
+                    return ((string)(this[this.tableProposalApproved.ProposalUIdColumn]));
+                }
+                set {
+                    this[this.tableProposalApproved.ProposalUIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string ProjectUId {
+                get {
+                    return ((string)(this[this.tableProposalApproved.ProjectUIdColumn]));
+                }
+                set {
+                    this[this.tableProposalApproved.ProjectUIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string ProposalXAML {
+                get {
+                    return ((string)(this[this.tableProposalApproved.ProposalXAMLColumn]));
+                }
+                set {
+                    this[this.tableProposalApproved.ProposalXAMLColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProposalRow ProposalRow {
+                get {
+                    return ((ProposalRow)(this.GetParentRow(this.Table.ParentRelations["FK_Proposal_ProposalApproved"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["FK_Proposal_ProposalApproved"]);
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProjectPlataformRow : global::System.Data.DataRow {
+
+            private ProjectPlataformDataTable tableProjectPlataform;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal ProjectPlataformRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProjectPlataform = ((ProjectPlataformDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string Plataform {
+                get {
+                    return ((string)(this[this.tableProjectPlataform.PlataformColumn]));
+                }
+                set {
+                    this[this.tableProjectPlataform.PlataformColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProjectModelRow : global::System.Data.DataRow {
+
+            private ProjectModelDataTable tableProjectModel;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal ProjectModelRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProjectModel = ((ProjectModelDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string Model {
+                get {
+                    return ((string)(this[this.tableProjectModel.ModelColumn]));
+                }
+                set {
+                    this[this.tableProjectModel.ModelColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SizeTypeRow : global::System.Data.DataRow {
+
+            private SizeTypeDataTable tableSizeType;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal SizeTypeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSizeType = ((SizeTypeDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public int SizeValue {
+                get {
+                    return ((int)(this[this.tableSizeType.SizeValueColumn]));
+                }
+                set {
+                    this[this.tableSizeType.SizeValueColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string OrganizationArea {
+                get {
+                    return ((string)(this[this.tableSizeType.OrganizationAreaColumn]));
+                }
+                set {
+                    this[this.tableSizeType.OrganizationAreaColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string Description {
+                get {
+                    return ((string)(this[this.tableSizeType.DescriptionColumn]));
+                }
+                set {
+                    this[this.tableSizeType.DescriptionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public short SizeItemType {
+                get {
+                    return ((short)(this[this.tableSizeType.SizeItemTypeColumn]));
+                }
+                set {
+                    this[this.tableSizeType.SizeItemTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tableSizeType.NameColumn]));
+                }
+                set {
+                    this[this.tableSizeType.NameColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProjectRowChangeEvent : global::System.EventArgs {
+
+            private ProjectRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProjectRowChangeEvent(ProjectRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProjectRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SprintRowChangeEvent : global::System.EventArgs {
+
+            private SprintRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public SprintRowChangeEvent(SprintRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public SprintRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class BacklogItemRowChangeEvent : global::System.EventArgs {
+
+            private BacklogItemRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public BacklogItemRowChangeEvent(BacklogItemRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public BacklogItemRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class BacklogItemHoursRowChangeEvent : global::System.EventArgs {
+
+            private BacklogItemHoursRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public BacklogItemHoursRowChangeEvent(BacklogItemHoursRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public BacklogItemHoursRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class BacklogItemUnitRowChangeEvent : global::System.EventArgs {
+
+            private BacklogItemUnitRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public BacklogItemUnitRowChangeEvent(BacklogItemUnitRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public BacklogItemUnitRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProjectRoleRowChangeEvent : global::System.EventArgs {
+
+            private ProjectRoleRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProjectRoleRowChangeEvent(ProjectRoleRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProjectRoleRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class RiskRowChangeEvent : global::System.EventArgs {
+
+            private RiskRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public RiskRowChangeEvent(RiskRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public RiskRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProposalRowChangeEvent : global::System.EventArgs {
+
+            private ProposalRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProposalRowChangeEvent(ProposalRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProposalRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProposalFixedCostItemRowChangeEvent : global::System.EventArgs {
+
+            private ProposalFixedCostItemRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProposalFixedCostItemRowChangeEvent(ProposalFixedCostItemRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProposalFixedCostItemRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProposalObservationRowChangeEvent : global::System.EventArgs {
+
+            private ProposalObservationRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProposalObservationRowChangeEvent(ProposalObservationRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public ProposalObservationRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }
-
 #pragma warning restore 1591

@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace ElbeNor.WPFTools
+{
+    /// <summary>
+    /// Base window of the Factory dialogs.
+    /// </summary>
+    public class ShapedWindow : Window
+    {
+    }
+}
