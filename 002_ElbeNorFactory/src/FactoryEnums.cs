@@ -40,9 +40,7 @@ namespace ElbeNor.Factory
         Team = 3,
         QualityAssurance = 4,
         CommercialGuy = 5,
-        ClientContact = 6,
-        Admin = 7,
-        DevelopmentManager = 8
+        ClientContact = 6
     }
 
     /// <summary>

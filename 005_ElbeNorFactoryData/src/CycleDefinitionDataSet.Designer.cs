@@ -398,11 +398,6 @@ namespace ElbeNor.Factory.Data {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SprintFaseRow NewSprintFaseRow() {
-                return ((SprintFaseRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SprintFaseRow(builder);
             }
@@ -585,11 +580,6 @@ namespace ElbeNor.Factory.Data {
                 base.Columns.Add(this.columnType);
                 this.columnActivityName.AllowDBNull = false;
                 this.columnArtifactGroup.AllowDBNull = false;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ArtifactRow NewArtifactRow() {
-                return ((ArtifactRow)(this.NewRow()));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1191,11 +1191,6 @@ namespace ElbeNor.Factory.Data {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddProposalFixedCostItemRow(ProposalFixedCostItemRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProposalFixedCostItemDataTable cln = ((ProposalFixedCostItemDataTable)(base.Clone()));
                 cln.InitVars();
@@ -1236,11 +1231,6 @@ namespace ElbeNor.Factory.Data {
                 this.columnItemName.AllowDBNull = false;
                 this.columnItemValue.AllowDBNull = false;
                 this.columnPayable.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProposalFixedCostItemRow NewProposalFixedCostItemRow() {
-                return ((ProposalFixedCostItemRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2512,11 +2502,6 @@ namespace ElbeNor.Factory.Data {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddBacklogItemHoursRow(BacklogItemHoursRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BacklogItemHoursRow AddBacklogItemHoursRow(string BacklogItemHoursUId, BacklogItemRow parentBacklogItemRowByFK_BacklogItemHours_BacklogItem, string ProjectUId, string UnitName, double Quantity, SprintRow parentSprintRowByFK_BacklogItemHours_Sprint, int BaseLine) {
                 BacklogItemHoursRow rowBacklogItemHoursRow = ((BacklogItemHoursRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2587,11 +2572,6 @@ namespace ElbeNor.Factory.Data {
                 this.columnQuantity.AllowDBNull = false;
                 this.columnSprintUId.AllowDBNull = false;
                 this.columnBaseLine.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BacklogItemHoursRow NewBacklogItemHoursRow() {
-                return ((BacklogItemHoursRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2946,11 +2926,6 @@ namespace ElbeNor.Factory.Data {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddProposalItemRow(ProposalItemRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProposalItemRow AddProposalItemRow(ProposalRow parentProposalRowByFK_Proposal_ProposalItem, BacklogItemRow parentBacklogItemRowByBacklogItem_ProposalItem, SprintRow parentSprintRowBySprint_ProposalItem, int BaseLine) {
                 ProposalItemRow rowProposalItemRow = ((ProposalItemRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3020,11 +2995,6 @@ namespace ElbeNor.Factory.Data {
                 this.columnBacklogItemUId.AllowDBNull = false;
                 this.columnSprintUId.AllowDBNull = false;
                 this.columnBaseLine.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProposalItemRow NewProposalItemRow() {
-                return ((ProposalItemRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3167,11 +3137,6 @@ namespace ElbeNor.Factory.Data {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSprintCodeVersionRow(SprintCodeVersionRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SprintCodeVersionRow FindBySprintUId(string SprintUId) {
                 return ((SprintCodeVersionRow)(this.Rows.Find(new object[] {
                             SprintUId})));
@@ -3213,11 +3178,6 @@ namespace ElbeNor.Factory.Data {
                 this.columnSprintUId.AllowDBNull = false;
                 this.columnSprintUId.Unique = true;
                 this.columnSprintNumber.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SprintCodeVersionRow NewSprintCodeVersionRow() {
-                return ((SprintCodeVersionRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3590,11 +3550,6 @@ namespace ElbeNor.Factory.Data {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddProposalApprovedRow(ProposalApprovedRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProposalApprovedRow AddProposalApprovedRow(ProposalRow parentProposalRowByFK_Proposal_ProposalApproved, string ProjectUId, string ProposalXAML) {
                 ProposalApprovedRow rowProposalApprovedRow = ((ProposalApprovedRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -3639,11 +3594,6 @@ namespace ElbeNor.Factory.Data {
                 this.columnProposalUId.AllowDBNull = false;
                 this.columnProjectUId.AllowDBNull = false;
                 this.columnProposalXAML.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProposalApprovedRow NewProposalApprovedRow() {
-                return ((ProposalApprovedRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3759,11 +3709,6 @@ namespace ElbeNor.Factory.Data {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddProjectPlataformRow(ProjectPlataformRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectPlataformDataTable cln = ((ProjectPlataformDataTable)(base.Clone()));
                 cln.InitVars();
@@ -3785,11 +3730,6 @@ namespace ElbeNor.Factory.Data {
                 this.columnPlataform = new global::System.Data.DataColumn("Plataform", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPlataform);
                 this.columnPlataform.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProjectPlataformRow NewProjectPlataformRow() {
-                return ((ProjectPlataformRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3905,11 +3845,6 @@ namespace ElbeNor.Factory.Data {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddProjectModelRow(ProjectModelRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 ProjectModelDataTable cln = ((ProjectModelDataTable)(base.Clone()));
                 cln.InitVars();
@@ -3931,11 +3866,6 @@ namespace ElbeNor.Factory.Data {
                 this.columnModel = new global::System.Data.DataColumn("Model", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnModel);
                 this.columnModel.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProjectModelRow NewProjectModelRow() {
-                return ((ProjectModelRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4087,11 +4017,6 @@ namespace ElbeNor.Factory.Data {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSizeTypeRow(SizeTypeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 SizeTypeDataTable cln = ((SizeTypeDataTable)(base.Clone()));
                 cln.InitVars();
@@ -4129,11 +4054,6 @@ namespace ElbeNor.Factory.Data {
                 this.columnDescription.AllowDBNull = false;
                 this.columnSizeItemType.AllowDBNull = false;
                 this.columnName.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SizeTypeRow NewSizeTypeRow() {
-                return ((SizeTypeRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -417,11 +417,6 @@ namespace ElbeNor.Factory.Data {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PayableTasksRow NewPayableTasksRow() {
-                return ((PayableTasksRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PayableTasksRow(builder);
             }
@@ -596,11 +591,6 @@ namespace ElbeNor.Factory.Data {
                 base.Columns.Add(this.columnEndDate);
                 this.columnPaymentProjectUId = new global::System.Data.DataColumn("PaymentProjectUId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPaymentProjectUId);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProjectHourBankChildProjectsRow NewProjectHourBankChildProjectsRow() {
-                return ((ProjectHourBankChildProjectsRow)(this.NewRow()));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

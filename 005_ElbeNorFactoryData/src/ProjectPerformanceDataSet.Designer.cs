@@ -434,11 +434,6 @@ namespace ElbeNor.Factory.Data {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ProjectPerformanceRow NewProjectPerformanceRow() {
-                return ((ProjectPerformanceRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new ProjectPerformanceRow(builder);
             }

@@ -965,11 +965,6 @@ namespace ElbeNor.Factory.Data {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaskTailRow NewTaskTailRow() {
-                return ((TaskTailRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TaskTailRow(builder);
             }
@@ -1293,11 +1288,6 @@ namespace ElbeNor.Factory.Data {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaskResumeRow NewTaskResumeRow() {
-                return ((TaskResumeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TaskResumeRow(builder);
             }
@@ -1528,11 +1518,6 @@ namespace ElbeNor.Factory.Data {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public TaskTailImpactedItemRow NewTaskTailImpactedItemRow() {
-                return ((TaskTailImpactedItemRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new TaskTailImpactedItemRow(builder);
             }
@@ -1663,11 +1648,6 @@ namespace ElbeNor.Factory.Data {
                 base.Columns.Add(this.columnSizeItemType);
                 this.columnAverageHours = new global::System.Data.DataColumn("AverageHours", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAverageHours);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AverageHoursBySizeItemTypeRow NewAverageHoursBySizeItemTypeRow() {
-                return ((AverageHoursBySizeItemTypeRow)(this.NewRow()));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -646,11 +646,6 @@ namespace ElbeNor.Factory.Data {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MemberRow NewMemberRow() {
-                return ((MemberRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new MemberRow(builder);
             }
@@ -820,11 +815,6 @@ namespace ElbeNor.Factory.Data {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MemberAvatarRow NewMemberAvatarRow() {
-                return ((MemberAvatarRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new MemberAvatarRow(builder);
             }
@@ -958,11 +948,6 @@ namespace ElbeNor.Factory.Data {
                 this.columnCompany = new global::System.Data.DataColumn("Company", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompany);
                 this.columnCompany.AllowDBNull = false;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public DistinctCompanyRow NewDistinctCompanyRow() {
-                return ((DistinctCompanyRow)(this.NewRow()));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1125,11 +1110,6 @@ namespace ElbeNor.Factory.Data {
                 this.columnMemberId.AllowDBNull = false;
                 this.columnProjectCount.AllowDBNull = false;
                 this.columnAvailableAt.AllowDBNull = false;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public MemberAllocationRow NewMemberAllocationRow() {
-                return ((MemberAllocationRow)(this.NewRow()));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

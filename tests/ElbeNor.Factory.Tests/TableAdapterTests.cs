@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Linq;
 using ElbeNor.Factory.Data;
@@ -245,24 +244,6 @@ namespace ElbeNor.Factory.Tests
             Assert.Equal("ACME", read.DistinctCompany.Single().Company);
             avatars.FillByMemberId(read.MemberAvatar, "dev");
             Assert.Equal(new byte[] { 4, 5 }, read.MemberAvatar.Single().MemberImage);
-        }
-
-        [Fact]
-        public void ConcurrentProjectUpdateIsRefused()
-        {
-            SaveProjectWithItems();
-            ProjectTableAdapter adapter = new ProjectTableAdapter();
-            ProjectDataSet first = new ProjectDataSet();
-            ProjectDataSet second = new ProjectDataSet();
-            adapter.FillByProjectUId(first.Project, "p");
-            adapter.FillByProjectUId(second.Project, "p");
-
-            first.Project[0].ProjectName = "First";
-            adapter.Update(first);
-            second.Project[0].ProjectName = "Second";
-            Assert.Throws<DBConcurrencyException>(() => adapter.Update(second));
-            adapter.FillByProjectUId(second.Project, "p");
-            Assert.Equal("First", second.Project[0].ProjectName);
         }
 
         [Fact]

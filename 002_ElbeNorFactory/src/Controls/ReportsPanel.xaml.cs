@@ -1,12 +1,10 @@
 using System;
 using System.IO;
 using System.Text;
-using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Markup;
 using ElbeNor.Factory.Windows;
-using ElbeNor.XPSTools;
 
 namespace ElbeNor.Factory.Controls
 {
@@ -81,27 +79,6 @@ namespace ElbeNor.Factory.Controls
 			{
 				Error.ShowError(ex, "Sorry, could not read the report");
 			}
-		}
-
-		private void exportButton_Click(object sender, RoutedEventArgs e)
-		{
-			if (flowDocumentViewer.Document == null)
-				return;
-
-			System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
-			dialog.FileName = Project.ProjectName + " " + ((ComboBoxItem)reportTypeComboBox.SelectedItem).Content + ".xps";
-			dialog.Filter = "XPS File|*.xps";
-			if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
-				return;
-
-			Client.FactoryMainWindow.IsWaiting = true;
-			XPSHelper.FlowDocumentToXps(flowDocumentViewer.Document, dialog.FileName);
-			Client.FactoryMainWindow.IsWaiting = false;
-		}
-
-		private void printButton_Click(object sender, RoutedEventArgs e)
-		{
-			flowDocumentViewer.Print();
 		}
 	}
 }

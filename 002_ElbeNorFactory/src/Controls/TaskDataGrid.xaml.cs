@@ -1,4 +1,3 @@
-using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;

@@ -73,7 +73,7 @@ namespace ElbeNor.Factory.Controls
 				return;
 			}
 
-			if (Client.UserIsInRole(TeamRoles.Admin))
+			if (Client.UserIsInRole(TeamRoles.Owner))
 			{
 				changeImageTextBlock.Visibility = Visibility.Visible;
 				return;
@@ -284,7 +284,7 @@ namespace ElbeNor.Factory.Controls
 		{
 			// IsEnabled is inherited, so every input inside, including the links and key buttons,
 			// is disabled for non-admins.
-			if (!Client.UserIsInRole(TeamRoles.Admin))
+			if (!Client.UserIsInRole(TeamRoles.Owner))
 				IsEnabled = false;
 
 			// The authentication box shows only when requested and not in client management.

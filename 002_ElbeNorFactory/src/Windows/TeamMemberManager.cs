@@ -180,7 +180,7 @@ namespace ElbeNor.Factory.Windows
 
 			// Without the manager role, or with nothing changed, the window closes and nothing is
 			// sent.
-			if (Client.UserIsInRole(TeamRoles.DevelopmentManager) == false || changes == null || changes.Rows.Count == 0)
+			if (Client.UserIsInRole(TeamRoles.Owner) == false || changes == null || changes.Rows.Count == 0)
 			{
 				this.Close()	;
 				return;
@@ -240,6 +240,9 @@ namespace ElbeNor.Factory.Windows
 			// The new row is committed at once and then reopened through CurrentItem for editing.
 			// Its defaults are set inside that edit, and CommitEdit ends it.
 			DataRowView newMemberView = (DataRowView)View.AddNew();
+			// MemberId (the key) and NickName may not be null when the row is committed.
+			newMemberView["MemberId"] = Guid.NewGuid().ToString().ToLower();
+			newMemberView["NickName"] = string.Empty;
 			View.CommitNew();
 
 			newMemberView = (DataRowView)View.CurrentItem;
@@ -281,7 +284,7 @@ namespace ElbeNor.Factory.Windows
 					return;
 				}
 
-				if (Client.UserIsInRole(TeamRoles.DevelopmentManager) == false)
+				if (Client.UserIsInRole(TeamRoles.Owner) == false)
 				{
 					return;
 				}
