@@ -20,6 +20,14 @@ namespace ElbeNor.Factory.Data {
             Attribute = 8
         }
 
+        /// <summary>
+        /// Sum of a column over the visible backlog items that match the filter.
+        /// </summary>
+        internal double SumOfVisibleItems(string columnName, string filter) {
+            object sum = this.VisibleBacklogItem.Compute("SUM(" + columnName + ")", "IsVisible=1 and " + filter);
+            return DBNull.Value.Equals(sum) ? 0 : Convert.ToDouble(sum);
+        }
+
         public partial class ProjectRow {
 
             // hours a team member works a day
@@ -276,8 +284,7 @@ namespace ElbeNor.Factory.Data {
             }
 
             private double SumOfVisibleItems(string columnName) {
-                object sum = this.ProjectDataSet.VisibleBacklogItem.Compute("SUM(" + columnName + ")", "IsVisible=1 and ProjectUId='" + this.ProjectUId + "'");
-                return DBNull.Value.Equals(sum) ? 0 : Convert.ToDouble(sum);
+                return this.ProjectDataSet.SumOfVisibleItems(columnName, "ProjectUId='" + this.ProjectUId + "'");
             }
         }
 
@@ -396,8 +403,7 @@ namespace ElbeNor.Factory.Data {
             }
 
             private double SumOfVisibleItems(string columnName) {
-                object sum = this.ProjectRow.ProjectDataSet.VisibleBacklogItem.Compute("SUM(" + columnName + ")", "IsVisible=1 and SprintUId='" + this.SprintUId + "'");
-                return DBNull.Value.Equals(sum) ? 0 : Convert.ToDouble(sum);
+                return this.ProjectRow.ProjectDataSet.SumOfVisibleItems(columnName, "SprintUId='" + this.SprintUId + "'");
             }
         }
 

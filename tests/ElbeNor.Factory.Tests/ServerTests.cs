@@ -31,12 +31,7 @@ namespace ElbeNor.Factory.Tests
             ProjectDataSet project = fixture.Service.RetriveProjectTemplate("Software");
             project.Project[0].ProjectName = name;
             project.Project[0].ClientName = "Acme";
-            ProjectDataSet.ProjectRoleRow role = project.ProjectRole.NewProjectRoleRow();
-            role.ProjectRoleUId = Guid.NewGuid().ToString();
-            role.UnitName = "Developer";
-            role.ContactId = ServiceFixture.MemberId;
-            role.ProjectUId = project.Project[0].ProjectUId;
-            project.ProjectRole.AddProjectRoleRow(role);
+            ServiceFixture.AddRole(project, "Developer", ServiceFixture.MemberId);
             string alertMessage;
             fixture.Service.SaveProject(project, out alertMessage);
             Assert.Null(alertMessage);

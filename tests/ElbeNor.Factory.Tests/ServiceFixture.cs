@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading;
+using ElbeNor.Factory.Data;
 using ElbeNor.Factory.FactoryService;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -59,6 +60,19 @@ namespace ElbeNor.Factory.Tests
                     Thread.Sleep(1000);
                 }
             }
+        }
+
+        /// <summary>
+        /// Gives the member a role of the unit in the project.
+        /// </summary>
+        public static void AddRole(ProjectDataSet project, string unitName, string contactId)
+        {
+            ProjectDataSet.ProjectRoleRow role = project.ProjectRole.NewProjectRoleRow();
+            role.ProjectRoleUId = Guid.NewGuid().ToString();
+            role.UnitName = unitName;
+            role.ContactId = contactId;
+            role.ProjectUId = project.Project[0].ProjectUId;
+            project.ProjectRole.AddProjectRoleRow(role);
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace ElbeNor.Factory.Tests
             row.ProjectName = "Jobs " + row.ProjectUId;
             row.ClientName = client;
             row.EstimatedEndDate = DateTime.Today.AddMonths(2);
-            AddRole(project, "Developer", ServiceFixture.MemberId);
+            ServiceFixture.AddRole(project, "Developer", ServiceFixture.MemberId);
             ProjectDataSet.SprintRow sprint = row.AddNewSprint();
             ProjectDataSet.BacklogItemRow item = project.BacklogItem.NewBacklogItemRow();
             item.BacklogItemUId = Guid.NewGuid().ToString();
@@ -51,16 +51,6 @@ namespace ElbeNor.Factory.Tests
             Assert.NotNull(service.SaveProject(project, out alert));
             Assert.Null(alert);
             return service.RetriveProject(row.ProjectUId);
-        }
-
-        static void AddRole(ProjectDataSet project, string unitName, string contactId)
-        {
-            ProjectDataSet.ProjectRoleRow role = project.ProjectRole.NewProjectRoleRow();
-            role.ProjectRoleUId = Guid.NewGuid().ToString();
-            role.UnitName = unitName;
-            role.ContactId = contactId;
-            role.ProjectUId = project.Project[0].ProjectUId;
-            project.ProjectRole.AddProjectRoleRow(role);
         }
 
         /// <summary>
@@ -121,7 +111,7 @@ namespace ElbeNor.Factory.Tests
             risk.PreviousBaselineProbability = 1;
             risk["CreateDate"] = DateTime.Now;
             project.Risk.AddRiskRow(risk);
-            AddRole(project, "Scrum Master", ServiceFixture.MemberId);
+            ServiceFixture.AddRole(project, "Scrum Master", ServiceFixture.MemberId);
             Assert.NotNull(service.SaveProject(project, out alert));
             Assert.Null(alert);
             ProjectDataSet saved = service.RetriveProject(projectUId);
@@ -164,7 +154,7 @@ namespace ElbeNor.Factory.Tests
             team.Member.AddMemberRow(contactId, "", "Ann", false, false, false, false, false, contactId + "@client.example", "", "Client Co", true, null, false, false);
             service.SaveTeamMemberList(team);
             ProjectDataSet project = NewProject("Client Co");
-            AddRole(project, "Client", contactId);
+            ServiceFixture.AddRole(project, "Client", contactId);
             ProjectDataSet proposals = service.RetriveProposalTemplate("Software");
             ProjectDataSet.ProposalRow proposal = proposals.Proposal[0];
             proposal.ProjectUId = project.Project[0].ProjectUId;
@@ -371,7 +361,7 @@ namespace ElbeNor.Factory.Tests
             Assert.Contains(company, service.RetriveAllClients());
 
             ProjectDataSet project = NewProject("Acme");
-            AddRole(project, "Developer", "factory.tests.team");
+            ServiceFixture.AddRole(project, "Developer", "factory.tests.team");
             project.Project[0].Status = 3; // Contrated
             service.SaveProject(project, out alert);
             Assert.NotNull(service.RetriveMembersAtSameProject("factory.tests.team").Member.FindByMemberId(ServiceFixture.MemberId));
