@@ -200,7 +200,7 @@ CREATE TABLE Task (
     Start            DATETIME,
     Finish           DATETIME,
     ProjectUId       TEXT NOT NULL REFERENCES Project (ProjectUId),
-    IsPayable        BIT NOT NULL DEFAULT 0,
+    IsPayable        BIT NOT NULL DEFAULT 1,
     BacklogItemUId   TEXT REFERENCES BacklogItem (BacklogItemUId),
     SprintUId        TEXT REFERENCES Sprint (SprintUId)
 );

@@ -668,7 +668,7 @@ namespace ElbeNor.Factory.Data {
                 this.columnTaskType.AllowDBNull = false;
                 this.columnProjectUId.AllowDBNull = false;
                 this.columnIsPayable.AllowDBNull = false;
-                this.columnIsPayable.DefaultValue = ((bool)(false));
+                this.columnIsPayable.DefaultValue = ((bool)(true));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -69,6 +69,14 @@ namespace ElbeNor.Factory.Tests
         }
 
         [Fact]
+        public void CallsThatAreNotSoapAreRefused()
+        {
+            string method = fixture.ServerUrl + "ProjectService.asmx/RetriveAllTeamMembers";
+            Assert.Throws<WebException>(() => new WebClient().DownloadString(method));
+            Assert.Throws<WebException>(() => new WebClient().UploadString(method, ""));
+        }
+
+        [Fact]
         public void ProjectListsHoldANewProjectByItsStatusAndRoles()
         {
             string uid = SaveNewProject("Lists " + Guid.NewGuid()).Project[0].ProjectUId;

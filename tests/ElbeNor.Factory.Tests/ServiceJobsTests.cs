@@ -71,7 +71,6 @@ namespace ElbeNor.Factory.Tests
                 task.ProjectUId = project.Project[0].ProjectUId;
                 task.BacklogItemUId = project.BacklogItem[0].BacklogItemUId;
                 task.SprintUId = project.Sprint[0].SprintUId;
-                task["IsPayable"] = true;
                 tasks.Task.AddTaskRow(task);
             }
             Assert.NotNull(service.SaveTask(tasks, out alert));
