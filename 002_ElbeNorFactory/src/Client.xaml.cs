@@ -134,6 +134,8 @@ namespace ElbeNor.Factory
         public static void StartApplication()
         {
             Service = new ProjectService();
+            // Signing in with the Windows account sends its credentials, as the header carries no member.
+            Service.UseDefaultCredentials = Settings.Default.UseWindowsAuthentication;
             string url = Settings.Default.ProjectWebServiceURL;
             if (!string.IsNullOrEmpty(url))
             {

@@ -146,7 +146,7 @@ namespace ElbeNor.Factory.Data {
                 }
             }
 
-            private short NextBacklogItemNumber() {
+            public short NextBacklogItemNumber() {
                 short number = 0;
                 foreach (BacklogItemRow item in this.GetBacklogItemRows()) {
                     if (item.BacklogItemNumber > number)
@@ -318,7 +318,7 @@ namespace ElbeNor.Factory.Data {
             /// <summary>
             /// Sprints before the project baseline keep the plan of their own baseline; the others are planned at the project baseline.
             /// </summary>
-            internal int PlanBaseLine {
+            public int PlanBaseLine {
                 get {
                     int baseLine = this.ProjectRow.Baseline;
                     return this.SprintNumber < baseLine ? this.SprintNumber : baseLine;

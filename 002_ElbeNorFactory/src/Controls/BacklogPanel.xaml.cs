@@ -1,4 +1,8 @@
+using System;
+using System.Data;
+using System.Windows.Controls;
 using System.Windows.Input;
+using ElbeNor.Factory.Data;
 using ElbeNor.Factory.Windows;
 
 namespace ElbeNor.Factory.Controls
@@ -17,6 +21,35 @@ namespace ElbeNor.Factory.Controls
 		{
 			SprintBreak sprintBreak = new SprintBreak(DataContextAsProjectDataSet);
 			sprintBreak.ShowDialog();
+		}
+
+		/// <summary>
+		/// A new row is a new backlog item of the project at its last sprint; the item is added
+		/// first, so the changes made on the row are reflected on it.
+		/// </summary>
+		private void backlogDataGrid_InitializingNewItem(object sender, InitializingNewItemEventArgs e)
+		{
+			DataRow row = ((DataRowView)e.NewItem).Row;
+			ProjectDataSet.BacklogItemRow item = DataContextAsProjectDataSet.BacklogItem.NewBacklogItemRow();
+			item.BacklogItemUId = Guid.NewGuid().ToString().ToLower();
+			item.BacklogItemNumber = Project.NextBacklogItemNumber();
+			item.ProjectUId = Project.ProjectUId;
+			item.Title = string.Empty;
+			item.Status = (int)BacklogItemStatus.ToDo;
+			item.CreateDate = DateTime.Now;
+			item.IsBugCorrection = false;
+			DataContextAsProjectDataSet.BacklogItem.AddBacklogItemRow(item);
+
+			foreach (DataColumn column in item.Table.Columns)
+				row[column.ColumnName] = item[column];
+
+			ProjectDataSet.SprintRow sprint = Project.LastSprint;
+			row["BaseLine"] = sprint == null ? Project.Baseline : sprint.PlanBaseLine;
+			if (sprint != null)
+			{
+				row["SprintUId"] = sprint.SprintUId;
+				row["SprintNumber"] = sprint.SprintNumber;
+			}
 		}
 	}
 }

@@ -68,6 +68,7 @@ namespace ElbeNor.Factory.Controls
                 artifactsListBox.BacklogItemUId = null;
             }
 
+            artifactsListBox.Project = Project;
             artifactsListBox.LoadArtifacts();
 
             LoadItems();

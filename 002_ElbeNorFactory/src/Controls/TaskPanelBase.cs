@@ -118,6 +118,9 @@ namespace ElbeNor.Factory.Controls
 				return false;
 			}
 
+			// a task made done on any view gets its finish date
+			dsTask.Task.ColumnChanged += new DataColumnChangeEventHandler(Task_ColumnChanged);
+
 			// The container is bound only after a successful load, so a failed request leaves the
 			// previous tasks on screen.
 			TasksContainer.DataContext = dsTask.Task;
@@ -359,6 +362,20 @@ namespace ElbeNor.Factory.Controls
 			else
 			{
 				this.IsEnabled = true;
+			}
+		}
+
+		/// <summary>
+		/// A task made done is finished now, as the server does when it closes a task
+		/// </summary>
+		/// <param name="sender">ignored</param>
+		/// <param name="e">the changed task and column</param>
+		private void Task_ColumnChanged(object sender, DataColumnChangeEventArgs e)
+		{
+			TaskDataSet.TaskRow task = (TaskDataSet.TaskRow)e.Row;
+			if (e.Column == dsTask.Task.StatusColumn && task["Status"].Equals((short)TaskStatus.Done) && task.IsFinishNull())
+			{
+				task.Finish = DateTime.Now;
 			}
 		}
 		#endregion

@@ -27,8 +27,8 @@ namespace ElbeNor.Factory.Controls
 
         public override void AddTask_Executed(object sender, ExecutedRoutedEventArgs e)
 		{
-			// The toolbar's AddTask and New commands are handed to the done column's viewer.
-			postItDoneListBox.AddTask_Executed(sender, e);
+			// The toolbar's AddTask and New commands are handed to the to-do column's viewer.
+			postItToDoListBox.AddTask_Executed(sender, e);
 		}
 
 		private void Paste_Executed(object sender, ExecutedRoutedEventArgs e)

@@ -247,9 +247,9 @@ namespace ElbeNor.Factory.Controls
 		private void Hyperlink_RequestNavigate(
 			object sender, RequestNavigateEventArgs e)
 		{
-			// The email URI is opened by the shell's default handler. Handled stops the
-			// Hyperlink's own navigation.
-			Process.Start(new ProcessStartInfo(e.Uri.AbsoluteUri));
+			// The member's email is opened as a mailto link by the shell's default handler.
+			// Handled stops the Hyperlink's own navigation.
+			Process.Start(new ProcessStartInfo("mailto:" + MemberRow.EmailAccount));
 			e.Handled = true;
 		}
 

@@ -40,18 +40,23 @@ namespace ElbeNor.Factory.Controls
 		}
 
 		/// <summary>
-		/// Loads project's client contacts to choose from when selecting a new
-		/// member
+		/// Loads the factory's members and project's client contacts to choose
+		/// from when selecting a new member
 		/// </summary>
 		/// <param name="clientName">Name of the client.</param>
 		public void LoadClientContacts(string clientName)
 		{
 			ObjectDataProvider d =
 				(ObjectDataProvider)FindResource("ClientContactsList");
+			TeamDataSet members = new TeamDataSet();
+			members.Merge(Client.TeamMemberDataSet);
+			TeamDataSet contacts =
+				Client.RetriveProjectProductOwners(clientName);
+			if (contacts != null)
+				members.Merge(contacts);
 			// The combo boxes read the Member table of this object through the ClientContactsList
 			// resource.
-			d.ObjectInstance =
-				Client.RetriveProjectProductOwners(clientName);
+			d.ObjectInstance = members;
 			// Remembered so GenericPanel_Loaded can skip a reload for the same client.
 			OldClientName = clientName;
 			UpdateLayout();

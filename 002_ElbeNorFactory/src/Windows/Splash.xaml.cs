@@ -68,6 +68,8 @@ namespace ElbeNor.Factory.Windows
             // Don't show the main window if we're not connected to the  server - that way we don't see it pop up and back down
             if (Client.IsConnected == false)
             {
+                // The sign-in details are asked again at the next start; OnExit saves the setting.
+                Settings.Default.IsFirstRun = true;
                 return;
             }
 

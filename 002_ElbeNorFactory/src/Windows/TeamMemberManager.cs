@@ -21,6 +21,7 @@ namespace ElbeNor.Factory.Windows
 			InitializeComponent();
 
 			teamMemberDetail.IsClientManagement = isClientManagement;
+			teamMemberDetail.ShowAuthenticationGroupBox = !isClientManagement;
 			teamMemberDetail.IsReadingFromMSExchange = this.IsReadingProductOwnersFromMsExchange;
 		}
 
@@ -48,6 +49,14 @@ namespace ElbeNor.Factory.Windows
 		{
 			this.Title = Properties.Resources.Client_Contacts;
 			userRolesGroupBox.Visibility = Visibility.Collapsed;
+			try
+			{
+				clientComboBox.ItemsSource = Client.Service.RetriveAllClients();
+			}
+			catch (Exception ex)
+			{
+				Error.ShowError(ex, Properties.Resources.COULD_NOT_READ_CLIENTS);
+			}
 			if (clientComboBox.Items.Count > 0)
 			{
 				clientComboBox.SelectedIndex = 0;
