@@ -103,7 +103,7 @@ namespace ElbeNor.Factory
             base.OnStartup(e);
 
             // The splash closes before the main window opens, so the application ends only when
-            // told to (main window closed, tray Exit, or no connection).
+            // told to (tray Exit, or no connection).
             this.ShutdownMode = ShutdownMode.OnExplicitShutdown;
 
             notifyIcon = new System.Windows.Forms.NotifyIcon();
@@ -120,6 +120,9 @@ namespace ElbeNor.Factory
 
         protected override void OnExit(ExitEventArgs e)
         {
+            // Choosing the idle task (first row) books the time of the working task; nothing when idle.
+            if (taskSelector != null)
+                taskSelector.listView.SelectedIndex = 0;
             Settings.Default.Save();
             notifyIcon.Dispose();
             base.OnExit(e);
@@ -201,7 +204,6 @@ namespace ElbeNor.Factory
                 FactoryMainWindow = new FactoryWindow();
                 FactoryMainWindow.Closed += delegate { FactoryMainWindow = null; };
                 Current.MainWindow = FactoryMainWindow;
-                Current.ShutdownMode = ShutdownMode.OnMainWindowClose;
             }
 
             FactoryMainWindow.Show();
