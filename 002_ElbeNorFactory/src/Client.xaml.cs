@@ -556,7 +556,11 @@ namespace ElbeNor.Factory
             }
 
             tasks.Merge(dsSaved.Task);
-            tasks.AcceptChanges();
+            // Only what the server saved is accepted: a task it left out (no name) keeps its changes.
+            foreach (DataRow task in tasks.Select("", "", DataViewRowState.Deleted))
+                task.AcceptChanges();
+            foreach (TaskDataSet.TaskRow task in dsSaved.Task)
+                tasks.Rows.Find(task.TaskUId).AcceptChanges();
             return true;
         }
 

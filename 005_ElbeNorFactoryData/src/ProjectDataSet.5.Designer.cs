@@ -1229,6 +1229,7 @@ namespace ElbeNor.Factory.Data {
                 this.columnFixedPriceItemUId.Unique = true;
                 this.columnProposalUId.AllowDBNull = false;
                 this.columnItemName.AllowDBNull = false;
+                this.columnItemName.DefaultValue = ((string)(""));
                 this.columnItemValue.AllowDBNull = false;
                 this.columnPayable.AllowDBNull = false;
             }

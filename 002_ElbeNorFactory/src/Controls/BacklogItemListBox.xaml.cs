@@ -67,6 +67,20 @@ namespace ElbeNor.Factory.Controls
 			ItemsSource = view;
 		}
 
+		/// <summary>
+		/// A post-it dropped on an item is moved to it: MoveTask is raised on the card's list item,
+		/// whose DataContext is the task.
+		/// </summary>
+		private void ListBox_Drop(object sender, DragEventArgs e)
+		{
+			ListBoxItem item = ContainerFromElement((DependencyObject)e.OriginalSource) as ListBoxItem;
+			FrameworkElement postIt = e.Data.GetData(typeof(FrameworkElement)) as FrameworkElement;
+			if (item == null || postIt == null)
+				return;
+
+			FactoryCommands.MoveTask.Execute(item.DataContext, ContainerFromElement(null, postIt) as IInputElement);
+		}
+
 		private bool IsInFilter(object obj)
 		{
 			DataRowView item = obj as DataRowView;

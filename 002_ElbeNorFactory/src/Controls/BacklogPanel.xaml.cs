@@ -13,6 +13,18 @@ namespace ElbeNor.Factory.Controls
 			InitializeComponent();
 		}
 
+		private void AddSprint_Executed(object sender, ExecutedRoutedEventArgs e)
+		{
+			try
+			{
+				Project.AddNewSprint(Client.Service.RetriveSprintDefaultItems(Project.Category));
+			}
+			catch (System.Exception ex)
+			{
+				Error.ShowError(ex, "Sorry, could not add a sprint");
+			}
+		}
+
 		private void BreakSprint_Executed(object sender, ExecutedRoutedEventArgs e)
 		{
 			SprintBreak sprintBreak = new SprintBreak(DataContextAsProjectDataSet);

@@ -12,6 +12,8 @@ namespace ElbeNor.Factory.Controls
 		public PaymentsPanel()
 		{
 			InitializeComponent();
+			// A payment needs a proposal: rows are added only while one is selected.
+			proposalPanel.proposalListBox.SelectionChanged += delegate { paymentDataGrid.CanUserAddRows = proposalPanel.proposalListBox.SelectedItem != null; };
 		}
 
 		/// <summary>

@@ -373,6 +373,8 @@ namespace ElbeNor.Factory.Controls
 			catch (Exception exception)
 			{
 				Error.ShowError(exception, Properties.Resources.COULD_NOT_REJECT_PROPOSAL);
+				this.SelectedProposal.Status = status;
+				return;
 			}
 			// A message from the server is shown as a warning, and nothing is merged or accepted.
 			if (message != null)
@@ -419,6 +421,7 @@ namespace ElbeNor.Factory.Controls
 			catch (Exception exception)
 			{
 				Error.ShowError(exception, Properties.Resources.COULD_NOT_APPROVE_PROPOSAL);
+				return;
 			}
 			if (message != null)
 			{

@@ -109,6 +109,8 @@ namespace ElbeNor.Factory.Controls
             // The data is keyed by the TaskRow type, which is the key listBox_Drop tests with
             // GetDataPresent. Both must use the same type.
             dataObj.SetData(task);
+            // The card goes along, so a drop on a backlog item can raise MoveTask on it.
+            dataObj.SetData(typeof(FrameworkElement), stickerNote);
             new DragDropHandler(stickerNote, dataObj);
         }
 

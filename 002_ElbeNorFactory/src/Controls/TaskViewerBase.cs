@@ -252,7 +252,7 @@ namespace ElbeNor.Factory.Controls
 		/// </summary>
 		protected void UpdateTaskUnitNameByMember(object sender, SelectionChangedEventArgs e)
 		{
-			if (e.AddedItems.Count == 0)
+			if (e.AddedItems.Count == 0 || e.RemovedItems.Count == 0)
 				return;
 
 			TeamDataSet.MemberRow member = Helper.GetRowFromRowView<TeamDataSet.MemberRow>(e.AddedItems[0]);

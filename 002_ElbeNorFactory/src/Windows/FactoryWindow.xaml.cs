@@ -155,8 +155,18 @@ namespace ElbeNor.Factory.Windows
 
         private void projectListBox_SelectedProjectChanged(object sender, ProjectListBox.SelectedProjectChangedEventArgs e)
         {
-            if (e.NewProject == null || !CanLoseChanges())
+            if (e.NewProject == null)
                 return;
+
+            if (!CanLoseChanges())
+            {
+                // The list goes back to the open project; the handler is off meanwhile, so nothing is asked again.
+                projectListBox.SelectedProjectChanged -= projectListBox_SelectedProjectChanged;
+                projectListBox.listBox.SelectedValuePath = "ProjectUId";
+                projectListBox.listBox.SelectedValue = CurrentProject.ProjectUId;
+                projectListBox.SelectedProjectChanged += projectListBox_SelectedProjectChanged;
+                return;
+            }
 
             try
             {
