@@ -204,8 +204,9 @@ namespace ElbeNor.Factory.Data {
                 }
 
                 if (rows.Count == 0) {
-                    SprintRow lastSprint = this.LastSprint;
-                    rows.Add("", this.NewVisibleBacklogItem(item, lastSprint, lastSprint == null ? this.Baseline : lastSprint.PlanBaseLine));
+                    DataRow row = visible.NewRow();
+                    this.FillVisibleBacklogItem(row, item);
+                    rows.Add("", row);
                 }
 
                 foreach (DataRow row in rows.Values)
@@ -217,20 +218,32 @@ namespace ElbeNor.Factory.Data {
 
             private DataRow NewVisibleBacklogItem(BacklogItemRow item, SprintRow sprint, int baseLine) {
                 DataRow row = this.ProjectDataSet.VisibleBacklogItem.NewRow();
+                this.FillVisibleBacklogItem(row, item, sprint, baseLine);
+                return row;
+            }
+
+            /// <summary>
+            /// Fills a new visible row with an item that has no hours: it stands at the last sprint.
+            /// </summary>
+            public void FillVisibleBacklogItem(DataRow row, BacklogItemRow item) {
+                SprintRow lastSprint = this.LastSprint;
+                this.FillVisibleBacklogItem(row, item, lastSprint, lastSprint == null ? this.Baseline : lastSprint.PlanBaseLine);
+            }
+
+            private void FillVisibleBacklogItem(DataRow row, BacklogItemRow item, SprintRow sprint, int baseLine) {
                 foreach (DataColumn column in item.Table.Columns)
                     row[column.ColumnName] = item[column];
 
                 row["BaseLine"] = baseLine;
                 if (sprint == null) {
                     row["IsVisible"] = baseLine == this.Baseline;
-                    return row;
+                    return;
                 }
                 row["SprintUId"] = sprint.SprintUId;
                 row["SprintNumber"] = sprint.SprintNumber;
                 row["IsSprintOver"] = !sprint.IsExpirationDateNull() && sprint.ExpirationDate.Date < DateTime.Today;
                 row["IsPlanOver"] = sprint.IsPlanClosed;
                 row["IsVisible"] = baseLine == sprint.PlanBaseLine;
-                return row;
             }
 
             /// <summary>
@@ -318,7 +331,7 @@ namespace ElbeNor.Factory.Data {
             /// <summary>
             /// Sprints before the project baseline keep the plan of their own baseline; the others are planned at the project baseline.
             /// </summary>
-            public int PlanBaseLine {
+            internal int PlanBaseLine {
                 get {
                     int baseLine = this.ProjectRow.Baseline;
                     return this.SprintNumber < baseLine ? this.SprintNumber : baseLine;

@@ -41,7 +41,6 @@ namespace ElbeNor.Factory.Controls
 		/// </summary>
 		private void backlogDataGrid_InitializingNewItem(object sender, InitializingNewItemEventArgs e)
 		{
-			DataRow row = ((DataRowView)e.NewItem).Row;
 			ProjectDataSet.BacklogItemRow item = DataContextAsProjectDataSet.BacklogItem.NewBacklogItemRow();
 			item.BacklogItemUId = Guid.NewGuid().ToString().ToLower();
 			item.BacklogItemNumber = Project.NextBacklogItemNumber();
@@ -51,17 +50,7 @@ namespace ElbeNor.Factory.Controls
 			item.CreateDate = DateTime.Now;
 			item.IsBugCorrection = false;
 			DataContextAsProjectDataSet.BacklogItem.AddBacklogItemRow(item);
-
-			foreach (DataColumn column in item.Table.Columns)
-				row[column.ColumnName] = item[column];
-
-			ProjectDataSet.SprintRow sprint = Project.LastSprint;
-			row["BaseLine"] = sprint == null ? Project.Baseline : sprint.PlanBaseLine;
-			if (sprint != null)
-			{
-				row["SprintUId"] = sprint.SprintUId;
-				row["SprintNumber"] = sprint.SprintNumber;
-			}
+			Project.FillVisibleBacklogItem(((DataRowView)e.NewItem).Row, item);
 		}
 	}
 }
