@@ -746,6 +746,7 @@ namespace ElbeNor.Factory.Data {
             this.VisibleBacklogItem.ColumnChanging += new DataColumnChangeEventHandler(this.VisibleBacklogItem_ColumnChanging);
             this.VisibleBacklogItem.ColumnChanged += new DataColumnChangeEventHandler(this.VisibleBacklogItem_ColumnChanged);
             this.VisibleBacklogItem.RowDeleting += new DataRowChangeEventHandler(this.VisibleBacklogItem_RowDeleting);
+            this.VisibleBacklogItem.RowChanged += new DataRowChangeEventHandler(this.VisibleBacklogItem_RowChanged);
 
             this.Sprint.RowDeleted += new DataRowChangeEventHandler(this.Sprint_RowDeleted);
             this.Sprint.TableNewRow += new DataTableNewRowEventHandler(this.Sprint_TableNewRow);
@@ -826,6 +827,19 @@ namespace ElbeNor.Factory.Data {
             {
                 sprint.UpdateIsLastSprint();
                 sprint.UpdateIsCurrentSprint();
+            }
+        }
+
+        private void VisibleBacklogItem_RowChanged(object sender, DataRowChangeEventArgs e)
+        {
+            if (e.Action != DataRowAction.Add || this.isReflectingVisibleChanges)
+                return;
+
+            //new row committed on visible table: its units set while detached are reflected as a later change.
+            foreach (DataColumn column in this.VisibleBacklogItem.Columns)
+            {
+                if (column.ColumnName.StartsWith("unit") && e.Row[column] != DBNull.Value)
+                    e.Row[column] = e.Row[column];
             }
         }
 

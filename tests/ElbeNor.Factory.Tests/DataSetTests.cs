@@ -214,6 +214,30 @@ namespace ElbeNor.Factory.Tests
         }
 
         [Fact]
+        public void HoursTypedIntoANewRowReachTheItemWhenTheRowIsCommitted()
+        {
+            ProjectDataSet ds = NewProject(new DateTime(2024, 1, 1), 4);
+            ds.ConvertToVisibleBacklog();
+            ProjectDataSet.BacklogItemRow item = ds.BacklogItem.NewBacklogItemRow();
+            item.BacklogItemUId = "new";
+            item.BacklogItemNumber = 2;
+            item.ProjectUId = ProjectUId;
+            item.Title = "";
+            item.Status = 0;
+            item.CreateDate = DateTime.Today;
+            item.IsBugCorrection = false;
+            ds.BacklogItem.AddBacklogItemRow(item);
+
+            DataRowView row = ds.VisibleBacklogItem.DefaultView.AddNew();
+            ds.Project[0].FillVisibleBacklogItem(row.Row, item);
+            row["unitDEV"] = 8;
+            row.EndEdit();
+
+            Assert.Equal(8, item.GetBacklogItemHoursRows()[0].Quantity);
+            Assert.Equal(12.0, ds.Project[0].FirstSprint["TotalHours"]);
+        }
+
+        [Fact]
         public void SprintDatesMustStayInOrder()
         {
             ProjectDataSet ds = NewProject(new DateTime(2024, 1, 1));

@@ -52,5 +52,15 @@ namespace ElbeNor.Factory.Controls
 			DataContextAsProjectDataSet.BacklogItem.AddBacklogItemRow(item);
 			Project.FillVisibleBacklogItem(((DataRowView)e.NewItem).Row, item);
 		}
+
+		/// <summary>
+		/// A new row that is cancelled takes back the backlog item added for it.
+		/// </summary>
+		private void backlogDataGrid_RowEditEnding(object sender, DataGridRowEditEndingEventArgs e)
+		{
+			DataRowView row = (DataRowView)e.Row.Item;
+			if (e.EditAction == DataGridEditAction.Cancel && row.IsNew)
+				DataContextAsProjectDataSet.BacklogItem.FindByBacklogItemUId(row["BacklogItemUId"].ToString()).Delete();
+		}
 	}
 }
