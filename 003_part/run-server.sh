@@ -35,7 +35,7 @@ mkdir -p "$dir" "$site/App_Data/Log" "$site/App_Data/Mail"
 [ -f "$site/App_Data/Factory.db" ] || sqlite3 "$site/App_Data/Factory.db" < "$site/App_Data/Factory.sql"
 
 cat > "$dir/nginx.conf" <<EOF
-daemon off; worker_processes 1; pid $dir/nginx.master.pid; error_log $dir/error.log;
+daemon off; user $(id -un) $(id -gn); worker_processes 1; pid $dir/nginx.master.pid; error_log $dir/error.log;
 events { worker_connections 64; }
 http {
   access_log $dir/access.log;
