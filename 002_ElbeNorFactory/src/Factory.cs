@@ -331,12 +331,15 @@ namespace ElbeNor.Factory
             {
                 dsTask.TaskResume.Columns.Add("IsWorking", typeof(bool));
             }
-            foreach (WorkingNowTaskInfo workInfo in this.workingNowTasksByTeamMember.Values)
+            lock (this.workingNowTasksByTeamMember)
             {
-                TaskDataSet.TaskResumeRow foundTask = dsTask.TaskResume.FindByTaskUId(workInfo.TaskUId);
-                if (foundTask != null)
+                foreach (WorkingNowTaskInfo workInfo in this.workingNowTasksByTeamMember.Values)
                 {
-                    foundTask["IsWorking"] = true;
+                    TaskDataSet.TaskResumeRow foundTask = dsTask.TaskResume.FindByTaskUId(workInfo.TaskUId);
+                    if (foundTask != null)
+                    {
+                        foundTask["IsWorking"] = true;
+                    }
                 }
             }
         }
@@ -561,38 +564,44 @@ namespace ElbeNor.Factory
 
         private void KeepTrackWorkingTaskInfo(string taskUId, string teamMember)
         {
-            if (this.IsIdleTask(taskUId))
+            lock (this.workingNowTasksByTeamMember)
             {
-                if (this.workingNowTasksByTeamMember.ContainsKey(teamMember.ToLower()))
+                if (this.IsIdleTask(taskUId))
                 {
-                    this.workingNowTasksByTeamMember.Remove(teamMember.ToLower());
-                }
-            }
-            else
-            {
-                WorkingNowTaskInfo workingInfo = new WorkingNowTaskInfo
-                {
-                    StartTime = DateTime.Now,
-                    TaskUId = taskUId
-                };
-                if (this.workingNowTasksByTeamMember.ContainsKey(teamMember.ToLower()))
-                {
-                    this.workingNowTasksByTeamMember[teamMember.ToLower()] = workingInfo;
+                    if (this.workingNowTasksByTeamMember.ContainsKey(teamMember.ToLower()))
+                    {
+                        this.workingNowTasksByTeamMember.Remove(teamMember.ToLower());
+                    }
                 }
                 else
                 {
-                    this.workingNowTasksByTeamMember.Add(teamMember.ToLower(), workingInfo);
+                    WorkingNowTaskInfo workingInfo = new WorkingNowTaskInfo
+                    {
+                        StartTime = DateTime.Now,
+                        TaskUId = taskUId
+                    };
+                    if (this.workingNowTasksByTeamMember.ContainsKey(teamMember.ToLower()))
+                    {
+                        this.workingNowTasksByTeamMember[teamMember.ToLower()] = workingInfo;
+                    }
+                    else
+                    {
+                        this.workingNowTasksByTeamMember.Add(teamMember.ToLower(), workingInfo);
+                    }
                 }
             }
         }
 
         public string GetWorkingTaskUIdByTeamMember(string teamMember)
         {
-            if (!this.workingNowTasksByTeamMember.ContainsKey(teamMember.ToLower()))
+            lock (this.workingNowTasksByTeamMember)
             {
-                return null;
+                if (!this.workingNowTasksByTeamMember.ContainsKey(teamMember.ToLower()))
+                {
+                    return null;
+                }
+                return this.workingNowTasksByTeamMember[teamMember.ToLower()].TaskUId;
             }
-            return this.workingNowTasksByTeamMember[teamMember.ToLower()].TaskUId;
         }
 
         private bool IsIdleTask(string taskUId)
@@ -624,28 +633,28 @@ namespace ElbeNor.Factory
         private static string serverFilePath;
         private static string serverUrl;
         private Dictionary<string, WorkingNowTaskInfo> workingNowTasksByTeamMember = new Dictionary<string, WorkingNowTaskInfo>();
-        private static TaskTailTableAdapter taskTailAD = new TaskTailTableAdapter();
-        private static TaskTailImpactedItemTableAdapter taskTailImpactedItemAD = new TaskTailImpactedItemTableAdapter();
-        private static TaskTableAdapter taskAD = new TaskTableAdapter();
-        private static TaskTableAdapter taskTA = new TaskTableAdapter();
-        private Data.ProjectDataSetTableAdapters.ProjectTableAdapter projectTA = new Data.ProjectDataSetTableAdapters.ProjectTableAdapter();
-        private Data.ProjectDataSetTableAdapters.ProjectRoleTableAdapter projectRoleTA = new Data.ProjectDataSetTableAdapters.ProjectRoleTableAdapter();
-        private Data.ProjectDataSetTableAdapters.BacklogItemTableAdapter backlogItemTA = new Data.ProjectDataSetTableAdapters.BacklogItemTableAdapter();
-        private Data.ProjectDataSetTableAdapters.BacklogItemUnitTableAdapter backlogItemUnitTA = new Data.ProjectDataSetTableAdapters.BacklogItemUnitTableAdapter();
-        private Data.ProjectDataSetTableAdapters.BacklogItemHoursTableAdapter backlogItemHoursTA = new Data.ProjectDataSetTableAdapters.BacklogItemHoursTableAdapter();
-        private Data.ProjectDataSetTableAdapters.SprintTableAdapter sprintTA = new Data.ProjectDataSetTableAdapters.SprintTableAdapter();
-        private Data.ProjectDataSetTableAdapters.SprintCodeVersionTableAdapter sprintCodeVersionTA = new Data.ProjectDataSetTableAdapters.SprintCodeVersionTableAdapter();
-        private Data.ProjectDataSetTableAdapters.QueriesTableAdapter queriesTA = new Data.ProjectDataSetTableAdapters.QueriesTableAdapter();
-        private Data.ProjectDataSetTableAdapters.ProposalTableAdapter proposalTA = new Data.ProjectDataSetTableAdapters.ProposalTableAdapter();
-        private Data.ProjectDataSetTableAdapters.ProposalApprovedTableAdapter proposalApprovedTA = new Data.ProjectDataSetTableAdapters.ProposalApprovedTableAdapter();
-        private Data.ProjectDataSetTableAdapters.ProposalItemTableAdapter proposalItemTA = new Data.ProjectDataSetTableAdapters.ProposalItemTableAdapter();
-        private Data.ProjectDataSetTableAdapters.ProposalObservationTableAdapter proposalObservationsTA = new Data.ProjectDataSetTableAdapters.ProposalObservationTableAdapter();
-        private Data.ProjectDataSetTableAdapters.ProposalFixedCostItemTableAdapter proposalFixedCostItemTA = new Data.ProjectDataSetTableAdapters.ProposalFixedCostItemTableAdapter();
-        private Data.ProjectDataSetTableAdapters.ProjectPaymentTableAdapter projectPaymentTA = new Data.ProjectDataSetTableAdapters.ProjectPaymentTableAdapter();
-        private Data.ProjectPerformanceDataSetTableAdapters.ProjectPerformanceTableAdapter performanceTA = new Data.ProjectPerformanceDataSetTableAdapters.ProjectPerformanceTableAdapter();
-        private Data.ProjectDataSetTableAdapters.RiskTableAdapter riskTA = new Data.ProjectDataSetTableAdapters.RiskTableAdapter();
-        private static TaskResumeTableAdapter taskResumeTA = new TaskResumeTableAdapter();
-        private static AverageHoursBySizeItemTypeTableAdapter averageHoursTA = new AverageHoursBySizeItemTypeTableAdapter();
+        private static TaskTailTableAdapter taskTailAD { get { return new TaskTailTableAdapter(); } }
+        private static TaskTailImpactedItemTableAdapter taskTailImpactedItemAD { get { return new TaskTailImpactedItemTableAdapter(); } }
+        private static TaskTableAdapter taskAD { get { return new TaskTableAdapter(); } }
+        private static TaskTableAdapter taskTA { get { return new TaskTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.ProjectTableAdapter projectTA { get { return new Data.ProjectDataSetTableAdapters.ProjectTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.ProjectRoleTableAdapter projectRoleTA { get { return new Data.ProjectDataSetTableAdapters.ProjectRoleTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.BacklogItemTableAdapter backlogItemTA { get { return new Data.ProjectDataSetTableAdapters.BacklogItemTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.BacklogItemUnitTableAdapter backlogItemUnitTA { get { return new Data.ProjectDataSetTableAdapters.BacklogItemUnitTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.BacklogItemHoursTableAdapter backlogItemHoursTA { get { return new Data.ProjectDataSetTableAdapters.BacklogItemHoursTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.SprintTableAdapter sprintTA { get { return new Data.ProjectDataSetTableAdapters.SprintTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.SprintCodeVersionTableAdapter sprintCodeVersionTA { get { return new Data.ProjectDataSetTableAdapters.SprintCodeVersionTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.QueriesTableAdapter queriesTA { get { return new Data.ProjectDataSetTableAdapters.QueriesTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.ProposalTableAdapter proposalTA { get { return new Data.ProjectDataSetTableAdapters.ProposalTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.ProposalApprovedTableAdapter proposalApprovedTA { get { return new Data.ProjectDataSetTableAdapters.ProposalApprovedTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.ProposalItemTableAdapter proposalItemTA { get { return new Data.ProjectDataSetTableAdapters.ProposalItemTableAdapter() { ClearBeforeFill = false }; } }
+        private Data.ProjectDataSetTableAdapters.ProposalObservationTableAdapter proposalObservationsTA { get { return new Data.ProjectDataSetTableAdapters.ProposalObservationTableAdapter() { ClearBeforeFill = false }; } }
+        private Data.ProjectDataSetTableAdapters.ProposalFixedCostItemTableAdapter proposalFixedCostItemTA { get { return new Data.ProjectDataSetTableAdapters.ProposalFixedCostItemTableAdapter() { ClearBeforeFill = false }; } }
+        private Data.ProjectDataSetTableAdapters.ProjectPaymentTableAdapter projectPaymentTA { get { return new Data.ProjectDataSetTableAdapters.ProjectPaymentTableAdapter(); } }
+        private Data.ProjectPerformanceDataSetTableAdapters.ProjectPerformanceTableAdapter performanceTA { get { return new Data.ProjectPerformanceDataSetTableAdapters.ProjectPerformanceTableAdapter(); } }
+        private Data.ProjectDataSetTableAdapters.RiskTableAdapter riskTA { get { return new Data.ProjectDataSetTableAdapters.RiskTableAdapter(); } }
+        private static TaskResumeTableAdapter taskResumeTA { get { return new TaskResumeTableAdapter(); } }
+        private static AverageHoursBySizeItemTypeTableAdapter averageHoursTA { get { return new AverageHoursBySizeItemTypeTableAdapter(); } }
         private static Factory currentFactory = null;
         public string UserCulture { get; set; }
 
@@ -654,9 +663,6 @@ namespace ElbeNor.Factory
             Factory.serverFilePath = serverFilePath;
             Factory.serverUrl = serverUrl;
             this.LoadTeamMembers();
-            this.proposalObservationsTA.ClearBeforeFill = false;
-            this.proposalItemTA.ClearBeforeFill = false;
-            this.proposalFixedCostItemTA.ClearBeforeFill = false;
         }
 
         public static string ServerUrl
@@ -781,6 +787,10 @@ namespace ElbeNor.Factory
             dsResult.Merge(project.Project);
             dsResult.Merge(project.BacklogItem);
             dsResult.Project[0].RejectChanges();
+            foreach (DataRow addedOrDeleted in dsResult.BacklogItem.Select("", "", DataViewRowState.Added | DataViewRowState.Deleted))
+            {
+                addedOrDeleted.RejectChanges();
+            }
             for (int i = 0; i < dsResult.BacklogItem.Count; i++)
             {
                 foreach(DataColumn column in dsResult.BacklogItem.Columns)
@@ -1329,10 +1339,10 @@ namespace ElbeNor.Factory
             }
         }
         
-        private Data.TeamDataSetTableAdapters.MemberTableAdapter memberAD = new Data.TeamDataSetTableAdapters.MemberTableAdapter();
-        private Data.TeamDataSetTableAdapters.DistinctCompanyTableAdapter companyAD = new Data.TeamDataSetTableAdapters.DistinctCompanyTableAdapter();
-        private Data.TeamDataSetTableAdapters.MemberAllocationTableAdapter memberAllocationAD = new Data.TeamDataSetTableAdapters.MemberAllocationTableAdapter();
-        private Data.TeamDataSetTableAdapters.MemberAvatarTableAdapter memberAvatarAD = new Data.TeamDataSetTableAdapters.MemberAvatarTableAdapter();
+        private Data.TeamDataSetTableAdapters.MemberTableAdapter memberAD { get { return new Data.TeamDataSetTableAdapters.MemberTableAdapter(); } }
+        private Data.TeamDataSetTableAdapters.DistinctCompanyTableAdapter companyAD { get { return new Data.TeamDataSetTableAdapters.DistinctCompanyTableAdapter(); } }
+        private Data.TeamDataSetTableAdapters.MemberAllocationTableAdapter memberAllocationAD { get { return new Data.TeamDataSetTableAdapters.MemberAllocationTableAdapter(); } }
+        private Data.TeamDataSetTableAdapters.MemberAvatarTableAdapter memberAvatarAD { get { return new Data.TeamDataSetTableAdapters.MemberAvatarTableAdapter(); } }
         private TeamDataSet teamDataSet = new TeamDataSet();
         public void LoadTeamMembers()
         {
@@ -1437,6 +1447,7 @@ namespace ElbeNor.Factory
             {
                 teamMember = this.teamDataSet.Member.AddMemberRow(memberId, Properties.Settings.Default.DefaultUnitName, memberId, false, false, true, false, false, "", "", "", false, null, false, false);
                 this.SaveTeamMemberList(this.teamDataSet);
+                teamMember = this.teamDataSet.Member.FindByMemberId(memberId);
             }
             catch (Exception exc)
             {
@@ -1688,6 +1699,11 @@ namespace ElbeNor.Factory
             }
             TeamDataSet dsTemp = new TeamDataSet();
             dsTemp.Member.ImportRow(theMember);
+            TeamDataSet.MemberRow storedMember = this.teamDataSet.Member.FindByMemberId(theMember.MemberId);
+            foreach (DataColumn column in new DataColumn[] { dsTemp.Member.FactoryOwnerRoleColumn, dsTemp.Member.ScrumMasterRoleColumn, dsTemp.Member.ProductOwnerRoleColumn, dsTemp.Member.TeamRoleColumn, dsTemp.Member.QualityAssuranceRoleColumn, dsTemp.Member.CommercialGuyRoleColumn, dsTemp.Member.ClientContactRoleColumn })
+            {//a user can not change his own roles
+                dsTemp.Member[0][column] = storedMember[column.ColumnName];
+            }
             this.SaveTeamMemberList(dsTemp);
         }
         public void SaveTeamMemberList(TeamDataSet teamDataSet)

@@ -119,14 +119,24 @@ namespace ElbeNor.Factory.Tests
             Assert.Equal(1, saved.Risk.Count);
             Assert.Equal(2, saved.ProjectRole.Count);
 
+            // Requests at the same time each read the project whole.
+            System.Threading.Tasks.Parallel.For(0, 48, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 8 },
+                i => Assert.Equal(2, fixture.CreateService(ServiceFixture.MemberId, fixture.AccessKey, "unknow/debug").RetriveProject(projectUId).BacklogItem.Count));
+
             // A member without the Scrum role saves only the verification of backlog items.
             ProjectService qa = SignIn("factory.tests.qa", true);
             ProjectDataSet qaCopy = qa.RetriveProject(projectUId);
             qaCopy.Project[0].ProjectName = "Renamed by QA";
             qaCopy.BacklogItem[0].Title = "Retitled by QA";
             qaCopy.BacklogItem[0].VerifiedBy = "factory.tests.qa";
+            ProjectDataSet.BacklogItemRow added = qaCopy.BacklogItem.NewBacklogItemRow();
+            added.ItemArray = qaCopy.BacklogItem[1].ItemArray;
+            added.BacklogItemUId = Guid.NewGuid().ToString();
+            qaCopy.BacklogItem.AddBacklogItemRow(added);
+            qaCopy.BacklogItem[1].Delete();
             qa.SaveProject(qaCopy, out alert);
             ProjectDataSet afterQa = service.RetriveProject(projectUId);
+            Assert.Equal(2, afterQa.BacklogItem.Count);
             ProjectDataSet.BacklogItemRow verified = afterQa.BacklogItem.FindByBacklogItemUId(qaCopy.BacklogItem[0].BacklogItemUId);
             Assert.Equal("factory.tests.qa", verified.VerifiedBy);
             Assert.Equal(saved.BacklogItem.FindByBacklogItemUId(verified.BacklogItemUId).Title, verified.Title);
@@ -334,11 +344,13 @@ namespace ElbeNor.Factory.Tests
             TeamDataSet team = member.RetriveAllTeamMembers();
             TeamDataSet.MemberRow own = team.Member.FindByMemberId("factory.tests.team");
             own.NickName = "Team " + Guid.NewGuid().ToString("N");
+            own.ScrumMasterRole = true;
             TeamDataSet profile = new TeamDataSet();
             profile.Member.ImportRow(own);
             member.SaveTeamMemberProfile(profile);
             service.RefreshTeamMembers();
             Assert.Equal(own.NickName, service.RetriveAllTeamMembers().Member.FindByMemberId("factory.tests.team").NickName);
+            Assert.False(service.RetriveAllTeamMembers().Member.FindByMemberId("factory.tests.team").ScrumMasterRole);
 
             TeamDataSet.MemberRow other = team.Member.FindByMemberId(ServiceFixture.MemberId);
             other.NickName = "Changed";
@@ -391,6 +403,16 @@ namespace ElbeNor.Factory.Tests
             Assert.Contains(project.Project[0].ProjectName, service.GenerateProjectPerformanceReportXAML(DateTime.Today.Year, null, "default.xslt"));
             Assert.Contains(project.Project[0].ProjectName, service.GenerateProjectPerformanceReportXAML(DateTime.Today.Year, ServiceFixture.MemberId, "default.xslt"));
             Assert.DoesNotContain(project.Project[0].ProjectName, service.GenerateProjectPerformanceReportXAML(DateTime.Today.Year - 1, null, "default.xslt"));
+
+            // A project with an open sprint and no backlog items yet.
+            ProjectDataSet open = service.RetriveProjectTemplate("Software");
+            open.Project[0].ProjectName = "Open " + open.Project[0].ProjectUId;
+            open.Project[0].ClientName = "Acme";
+            open.Project[0].EstimatedEndDate = DateTime.Today.AddMonths(2);
+            open.Project[0].AddNewSprint().SetExpirationDateNull();
+            Assert.NotNull(service.SaveProject(open, out alert));
+            Assert.Contains(open.Project[0].ProjectName, service.GenerateBackLogReportXAML(open.Project[0].ProjectUId, null));
+            Assert.Contains(open.Project[0].ProjectName, service.GenerateHourBankReportXAML(open.Project[0].ProjectUId, ""));
 
             // A template name may not leave its folder.
             Assert.Contains("Template name must refer to a file in the template folder", Assert.Throws<SoapException>(() => service.GenerateTailReportXAML(projectUId, "../../../web.config")).Message);

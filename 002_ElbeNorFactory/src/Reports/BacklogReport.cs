@@ -123,9 +123,8 @@ namespace ElbeNor.Factory.Reports
       {
         ProjectDataSet.SprintRow sprint = (ProjectDataSet.SprintRow)sprintRow;
         // Only done items (status=2) started and finished within the sprint count. Dates are
-        // embedded as culture-formatted short date strings, and a null ExpirationDate is read here
-        // without the null check used elsewhere.
-        string selection = "status=2 and StartDate >= '" + sprint.StartDate.ToShortDateString() + "' and FinishDate <= '" + sprint.ExpirationDate.ToShortDateString() + "'";
+        // embedded as culture-formatted short date strings; a sprint without ExpirationDate has no end.
+        string selection = "status=2 and StartDate >= '" + sprint.StartDate.ToShortDateString() + "' and FinishDate <= '" + (sprint.IsExpirationDateNull() ? DateTime.MaxValue : sprint.ExpirationDate).ToShortDateString() + "'";
         string guids = "";
         foreach (DataRow backlogItemRow in project.BacklogItem.Select(selection))
         {

@@ -14,19 +14,19 @@ namespace ElbeNor.Factory.Reports
     public class HourBankReport : Report
     {
         /// <summary>
-        /// These adapters are static and shared by all instances; sprintTA is per instance.
+        /// The adapters are per instance, so concurrent reports do not share a connection.
         /// </summary>
-        private static ElbeNor.Factory.Data.ProjectDataSetTableAdapters.BacklogItemTableAdapter backlogItemTA = 
+        private ElbeNor.Factory.Data.ProjectDataSetTableAdapters.BacklogItemTableAdapter backlogItemTA = 
             new ElbeNor.Factory.Data.ProjectDataSetTableAdapters.BacklogItemTableAdapter();
-        private static ElbeNor.Factory.Data.ProjectDataSetTableAdapters.BacklogItemUnitTableAdapter backlogItemUnitTA = 
+        private ElbeNor.Factory.Data.ProjectDataSetTableAdapters.BacklogItemUnitTableAdapter backlogItemUnitTA = 
             new ElbeNor.Factory.Data.ProjectDataSetTableAdapters.BacklogItemUnitTableAdapter();
-        private static ElbeNor.Factory.Data.ProjectDataSetTableAdapters.BacklogItemHoursTableAdapter backlogItemHoursTA = 
+        private ElbeNor.Factory.Data.ProjectDataSetTableAdapters.BacklogItemHoursTableAdapter backlogItemHoursTA = 
             new ElbeNor.Factory.Data.ProjectDataSetTableAdapters.BacklogItemHoursTableAdapter();
-        private static ElbeNor.Factory.Data.ProjectDataSetTableAdapters.ProjectTableAdapter projectTA = 
+        private ElbeNor.Factory.Data.ProjectDataSetTableAdapters.ProjectTableAdapter projectTA = 
             new ElbeNor.Factory.Data.ProjectDataSetTableAdapters.ProjectTableAdapter();
-        private static ElbeNor.Factory.Data.ProjectHourBankDataSetTableAdapters.ProjectHourBankChildProjectsTableAdapter reportChildTA =
+        private ElbeNor.Factory.Data.ProjectHourBankDataSetTableAdapters.ProjectHourBankChildProjectsTableAdapter reportChildTA =
             new ElbeNor.Factory.Data.ProjectHourBankDataSetTableAdapters.ProjectHourBankChildProjectsTableAdapter();
-        private static ElbeNor.Factory.Data.ProjectHourBankDataSetTableAdapters.PayableTasksTableAdapter payableTasksTA = 
+        private ElbeNor.Factory.Data.ProjectHourBankDataSetTableAdapters.PayableTasksTableAdapter payableTasksTA = 
             new ElbeNor.Factory.Data.ProjectHourBankDataSetTableAdapters.PayableTasksTableAdapter();
         private ElbeNor.Factory.Data.ProjectDataSetTableAdapters.SprintTableAdapter sprintTA = 
             new ElbeNor.Factory.Data.ProjectDataSetTableAdapters.SprintTableAdapter();
@@ -89,9 +89,10 @@ namespace ElbeNor.Factory.Reports
             report.Tables["Project"].Columns.Add("HourBankFinishDate", typeof(string));
             // Throws if EstimatedEndDate is DBNull, since the cast to DateTime needs a value.
             report.Tables["Project"].Rows[0]["HourBankFinishDate"] = ((DateTime)report.Tables["Project"].Rows[0]["EstimatedEndDate"]).ToShortDateString();
-            // Defaults to the highest backlog item number; short.Parse throws when there are no
-            // backlog items, because Compute then returns DBNull.
-            short maxBacklogNumber = short.Parse(report.Tables["BacklogItem"].Compute("max(BacklogItemNumber)","").ToString());
+            // Defaults to the highest backlog item number; 0 when there are no backlog items,
+            // because Compute then returns DBNull.
+            short maxBacklogNumber;
+            short.TryParse(report.Tables["BacklogItem"].Compute("max(BacklogItemNumber)","").ToString(), out maxBacklogNumber);
             // If an item is tied to the current month and year, its number replaces the maximum;
             // with several, the first returned is used.
             DataRow[] backlogRows = report.Tables["BacklogItem"].Select("HourBankMonth=" + DateTime.Today.Month.ToString() + " and HourBankYear=" + DateTime.Today.Year.ToString());
