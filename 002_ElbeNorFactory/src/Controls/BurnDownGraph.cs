@@ -103,12 +103,15 @@ namespace ElbeNor.Factory.Controls
 
         private void BurnDownGraph_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
+            // RenderGraph clears the old graph and shows the message for these cases.
             if (Project == null)
             {
+                RenderGraph();
                 return;
             }
             if (Project.Sprint.Rows.Count == 0)
             {
+                RenderGraph();
                 return;
             }
             // A new data set always starts showing all sprints. This also raises the sprint change
@@ -197,6 +200,7 @@ namespace ElbeNor.Factory.Controls
         {
             GraphPanel.Children.Clear();
             DayScalePanel.Children.Clear();
+            YAxisScalePanel.Children.Clear();
 
             if (Project == null)
             {
@@ -465,9 +469,9 @@ namespace ElbeNor.Factory.Controls
             Rectangle rect = new Rectangle();
             rect.Fill = Brushes.LightGray;
             rect.StrokeThickness = 0;
-            lastToDoCount = CalcQuantityForDay(day, sprintNumber);
+            double quant = CalcQuantityForDay(day, sprintNumber);
 
-            rect.Height = lastToDoCount * BarHeightFactor;
+            rect.Height = quant * BarHeightFactor;
             rect.Width = BarWidth;
             barPanel.Children.Add(rect);
         }

@@ -264,13 +264,21 @@ namespace ElbeNor.Factory.Controls
 
         void listBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // During a rebind or filter refresh, the earlier item is reselected if it is still
-            // listed, otherwise the selection is cleared. The event is marked handled and
-            // SelectedProjectChanged is not raised.
+            // During a rebind or filter refresh, the earlier project is reselected if it is still
+            // listed, otherwise the selection is cleared. A rebind brings new row views, so the
+            // project is found by its ProjectUId and SelectedProject moves to its new row. The
+            // event is marked handled and SelectedProjectChanged is not raised.
             if (IsBinding)
             {
-                if (listBox.Items.Contains(PreviousSelectedItem))
-                    listBox.SelectedItem = PreviousSelectedItem;
+                ProjectDataSet.ProjectRow previousProject = Helper.GetRowFromRowView<ProjectDataSet.ProjectRow>(PreviousSelectedItem);
+                object sameItem = listBox.Items.Cast<object>().FirstOrDefault(item => previousProject != null &&
+                    previousProject.ProjectUId.Equals(Helper.GetRowFromRowView<ProjectDataSet.ProjectRow>(item).ProjectUId));
+                if (sameItem != null)
+                {
+                    PreviousSelectedItem = sameItem;
+                    listBox.SelectedItem = sameItem;
+                    SetValue(SelectedProjectKey, Helper.GetRowFromRowView<ProjectDataSet.ProjectRow>(sameItem));
+                }
                 else
                     listBox.SelectedItem = null;
 

@@ -115,7 +115,7 @@ namespace ElbeNor.Factory.Controls
 		/// </summary>
 		private void ShowHideProposalListBox()
 		{
-			if (this.DataContextAsProjectDataSet.Proposal.Count <= 1)
+			if (this.DataContextAsProjectDataSet == null || this.DataContextAsProjectDataSet.Proposal.Count <= 1)
 			{
 				this.proposalListBoxBorder.Visibility = Visibility.Hidden;
 			}
@@ -380,6 +380,7 @@ namespace ElbeNor.Factory.Controls
 			if (message != null)
 			{
 				Error.ShowDialog(message, Properties.Resources.Reject_Proposal, MessageBoxButton.OK, MessageBoxImage.Warning, MessageBoxResult.OK);
+				this.SelectedProposal.Status = status;
 				return;
 			}
 

@@ -71,6 +71,7 @@ namespace ElbeNor.Factory.Controls
                     atTextBlock.Visibility = Visibility.Collapsed;
                     bugButton.Visibility = Visibility.Collapsed;
                     impedimentButton.Visibility = Visibility.Collapsed;
+                    timeSeparator.Visibility = Visibility.Visible;
                     AddTaskMenu.Visibility = Visibility.Visible;
                     taskFilterComboBox.Visibility = Visibility.Collapsed;
                     taskFilterComboBox.SelectedIndex = 0;
@@ -80,9 +81,11 @@ namespace ElbeNor.Factory.Controls
                     timeSeparator.Visibility = Visibility.Collapsed;
                     postItViewButton.Visibility = Visibility.Visible;
                     tableViewButton.Visibility = Visibility.Collapsed;
+                    atTextBlock.Visibility = Visibility.Visible;
                     bugButton.Visibility = Visibility.Visible;
                     impedimentButton.Visibility = Visibility.Visible;
                     AddTaskMenu.Visibility = Visibility.Collapsed;
+                    taskFilterComboBox.Visibility = Visibility.Visible;
                 };
             }
         }
@@ -178,8 +181,8 @@ namespace ElbeNor.Factory.Controls
         {
             TeamAllocation teamAllocation;
             Data.ProjectDataSet dataSet = this.DataContext as Data.ProjectDataSet;
-            // When a dataset is present, its first project row must exist.
-            if (dataSet == null)
+            // Without a dataset or a project row the window opens with no project number.
+            if (dataSet == null || dataSet.Project.Count == 0)
                 teamAllocation = new TeamAllocation();
             else
                 teamAllocation = new TeamAllocation(dataSet.Project[0].ProjectNumber);
