@@ -92,7 +92,8 @@ namespace ElbeNor.Factory.Windows
             ProjectDataSet.ProposalFixedCostItemRow row = Helper.GetRowFromRowView<ProjectDataSet.ProposalFixedCostItemRow>(e.NewItem);
             row.Payable = true;
             row.FixedPriceItemUId = Guid.NewGuid().ToString().ToLower();
-            row.ProposalUId = ProposalUId;
+            if (ProposalUId != null)
+                row.ProposalUId = ProposalUId;
             row.ItemValue = 0m;
         }
 

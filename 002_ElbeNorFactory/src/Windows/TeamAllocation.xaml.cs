@@ -50,7 +50,7 @@ namespace ElbeNor.Factory.Windows
         private void Load()
         {
             // Tasks load first because every later step reads TaskResume. The member lists are
-            // filled after binding, so filters that use them take effect on the next ApplyFilter.
+            // filled after binding, so the filter is applied again once they are filled.
             try
             {
                 LoadTasks();
@@ -58,6 +58,7 @@ namespace ElbeNor.Factory.Windows
                 SetMembersWorking();
                 SetMembersWithTasks();
                 SetMembersInMyProjects();
+                ApplyFilter();
                 CreateScaleVisualBrush();
             }
             catch (Exception ex)
@@ -209,6 +210,7 @@ namespace ElbeNor.Factory.Windows
 
         private void SetMembersWorking()
         {
+            membersWorking.Clear();
             DataRow[] tasks = dsTasks.Tables["TaskResume"].Select("IsWorking=1");
             foreach (DataRow task in tasks)
             {
@@ -221,6 +223,7 @@ namespace ElbeNor.Factory.Windows
 
         private void SetMembersWithTasks()
         {
+            membersWithTasks.Clear();
             // An empty expression selects every row, so any task at all marks the member.
             DataRow[] tasks = dsTasks.Tables["TaskResume"].Select("");
             foreach (DataRow task in tasks)
@@ -238,6 +241,7 @@ namespace ElbeNor.Factory.Windows
             {
                 // This has its own catch so that a failure here still lets the time scale be
                 // drawn.
+                membersAtMyProjects.Clear();
                 membersAtMyProjects.Merge(Client.Service.RetriveMembersAtSameProject(Client.User.Identity.Name));
             }
             catch (Exception ex)
@@ -300,6 +304,7 @@ namespace ElbeNor.Factory.Windows
 
         private void LoadTasks()
         {
+            dsTasks.Clear();
             dsTasks.Merge(Client.Service.RetriveOpenedTasks());
         }
 
@@ -311,6 +316,7 @@ namespace ElbeNor.Factory.Windows
                 return;
             }
             Canvas canvas = visualBrush.Visual as Canvas;
+            canvas.Children.Clear();
             // Each member column is 100 wide (MemberTemplate), so the lines span every column.
             double width = Client.TeamMemberDataSet.Member.Count * 100;
             Line line = new Line();

@@ -195,12 +195,13 @@ namespace ElbeNor.Factory.Windows
 				return;
 			}
 
-			this.Save(changes);
-
-			this.Close();
+			if (this.Save(changes))
+			{
+				this.Close();
+			}
 		}
 
-		private void Save(DataTable changes)
+		private bool Save(DataTable changes)
 		{
 			DataSet ds = new DataSet();
 			ds.Merge(changes);
@@ -215,10 +216,11 @@ namespace ElbeNor.Factory.Windows
 			catch (Exception ex)
 			{
 				Error.ShowError(ex, Properties.Resources.COULD_NOT_UPDATE_TEAM_MEMBERS);
-				return;
+				return false;
 			}
 
 			Client.Connect(true);
+			return true;
 		}
 
 		private void Undo_Executed(object sender, ExecutedRoutedEventArgs e)
@@ -246,15 +248,14 @@ namespace ElbeNor.Factory.Windows
 				return;
 			}
 
-			// The new row is committed at once and then reopened through CurrentItem for editing.
-			// Its defaults are set inside that edit, and CommitEdit ends it.
+			// The new row is committed at once and then reopened for editing, even if the search
+			// filter hides it. Its defaults are set inside that edit, and CommitEdit ends it.
 			DataRowView newMemberView = (DataRowView)View.AddNew();
 			// MemberId (the key) and NickName may not be null when the row is committed.
 			newMemberView["MemberId"] = Guid.NewGuid().ToString().ToLower();
 			newMemberView["NickName"] = string.Empty;
 			View.CommitNew();
 
-			newMemberView = (DataRowView)View.CurrentItem;
 			View.EditItem(newMemberView);
 
 			Data.TeamDataSet.MemberRow newMember = Helper.GetRowFromRowView<Data.TeamDataSet.MemberRow>(newMemberView);
@@ -337,9 +338,9 @@ namespace ElbeNor.Factory.Windows
 			if (changes != null && this.IsReadingProductOwnersFromMsExchange == false)
 			{
 				MessageBoxResult result = Error.ShowDialog(string.Format(Properties.Resources.Save_COMPANY_contacts, sender_Company), Properties.Resources.Save_Contacts, MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.Yes);
-				if (result == MessageBoxResult.Yes)
+				if (result == MessageBoxResult.Yes && this.Save(changes) == false)
 				{
-					this.Save(changes);
+					return;
 				}
 			}
 
