@@ -442,13 +442,17 @@ namespace ElbeNor.Factory.Data {
 
             BacklogItemRow bItem = this.BacklogItem.FindByBacklogItemUId(e.Row["BacklogItemUId"].ToString());
 
-            //delete current time planned.
-            BacklogItemHoursRow[] hours = bItem.GetBacklogItemHoursForSprint(e.Row["SprintUId"].ToString(), (int)e.Row["Baseline"]);
-            for (int i = hours.Length - 1; i >= 0; i--)
-                hours[i].Delete();
+            //an item not in the backlog has no time planned.
+            if (bItem != null)
+            {
+                //delete current time planned.
+                BacklogItemHoursRow[] hours = bItem.GetBacklogItemHoursForSprint(e.Row["SprintUId"].ToString(), (int)e.Row["Baseline"]);
+                for (int i = hours.Length - 1; i >= 0; i--)
+                    hours[i].Delete();
 
-            if (bItem.GetBacklogItemHoursRows().Length == 0)
-                bItem.Delete();
+                if (bItem.GetBacklogItemHoursRows().Length == 0)
+                    bItem.Delete();
+            }
             
             UpdateTotals(e.Row);
         }
@@ -470,9 +474,12 @@ namespace ElbeNor.Factory.Data {
             if (e.Row["SprintUId"] == DBNull.Value)
                 return;
 
-            this.isReflectingVisibleChanges = true;
-
             SprintRow sprint = this.Sprint.FindBySprintUId(e.ProposedValue.ToString());
+
+            if (sprint == null)
+                throw new Exception("Could not move the item, sprint not found.");
+
+            this.isReflectingVisibleChanges = true;
 
             e.Row["SprintNumber"] = sprint.SprintNumber;
 
@@ -542,6 +549,10 @@ namespace ElbeNor.Factory.Data {
             {
                 bItem = this.BacklogItem.NewBacklogItemRow();
                 bItem.BacklogItemUId = e.Row["BacklogItemUId"].ToString();
+                foreach (DataColumn column in this.BacklogItem.Columns)
+                    bItem[column] = e.Row[column.ColumnName];
+                bItem[e.Column.ColumnName] = e.ProposedValue;
+                this.BacklogItem.AddBacklogItemRow(bItem);
             } 
 
             bItem[e.Column.ColumnName] = e.ProposedValue;
@@ -616,14 +627,25 @@ namespace ElbeNor.Factory.Data {
             if ((bool)e.Row["IsPlanOver"])
                 throw new Exception("You can not change an already planned item.");
 
-            this.isReflectingVisibleChanges = true;
-
             string unitName = e.Column.ExtendedProperties["unitName"].ToString();
             int baseLine = (int)e.Row["BaseLine"];
             this.Project.FindByProjectUId(e.Row["ProjectUId"].ToString());
             SprintRow sprint = this.Sprint.FindBySprintUId(e.Row["SprintUId"].ToString());
 
+            if (sprint == null)
+                throw new Exception("Could not update the hours, sprint not found.");
+
+            this.isReflectingVisibleChanges = true;
+
             BacklogItemRow bItem = this.BacklogItem.FindByBacklogItemUId(e.Row["BacklogItemUId"].ToString());
+
+            //item not yet in the backlog: it is added with the hours.
+            if (bItem == null)
+            {
+                bItem = this.BacklogItem.NewBacklogItemRow();
+                foreach (DataColumn column in this.BacklogItem.Columns)
+                    bItem[column] = e.Row[column.ColumnName];
+            }
             BacklogItemHoursRow hours = this.BacklogItemHours.FindByUniqueValues(e.Row["BacklogItemUId"].ToString(), sprint.SprintUId, unitName, baseLine);
 
             if (e.ProposedValue == null || e.ProposedValue.ToString().Equals(string.Empty))
@@ -748,11 +770,17 @@ namespace ElbeNor.Factory.Data {
             this.VisibleBacklogItem.RowDeleting += new DataRowChangeEventHandler(this.VisibleBacklogItem_RowDeleting);
             this.VisibleBacklogItem.RowChanged += new DataRowChangeEventHandler(this.VisibleBacklogItem_RowChanged);
 
+            this.Sprint.RowDeleted -= new DataRowChangeEventHandler(this.Sprint_RowDeleted);
             this.Sprint.RowDeleted += new DataRowChangeEventHandler(this.Sprint_RowDeleted);
+            this.Sprint.TableNewRow -= new DataTableNewRowEventHandler(this.Sprint_TableNewRow);
             this.Sprint.TableNewRow += new DataTableNewRowEventHandler(this.Sprint_TableNewRow);
+            this.Sprint.ColumnChanged -= new DataColumnChangeEventHandler(this.Sprint_ColumnChanged);
             this.Sprint.ColumnChanged += new DataColumnChangeEventHandler(this.Sprint_ColumnChanged);
+            this.Project.ColumnChanged -= new DataColumnChangeEventHandler(this.Project_ColumnChanged);
             this.Project.ColumnChanged += new DataColumnChangeEventHandler(this.Project_ColumnChanged);
+            this.Proposal.ColumnChanging -= new DataColumnChangeEventHandler(this.Proposal_ColumnChanging);
             this.Proposal.ColumnChanging += new DataColumnChangeEventHandler(this.Proposal_ColumnChanging);
+            this.ProposalFixedCostItem.ColumnChanged -= new DataColumnChangeEventHandler(this.ProposalFixedCostItem_ColumnChanged);
             this.ProposalFixedCostItem.ColumnChanged += new DataColumnChangeEventHandler(this.ProposalFixedCostItem_ColumnChanged);
         }
 

@@ -227,7 +227,10 @@ namespace ElbeNor.Factory.Data {
             /// </summary>
             public void FillVisibleBacklogItem(DataRow row, BacklogItemRow item) {
                 SprintRow lastSprint = this.LastSprint;
+                bool wasReflecting = this.ProjectDataSet.isReflectingVisibleChanges;
+                this.ProjectDataSet.isReflectingVisibleChanges = true;
                 this.FillVisibleBacklogItem(row, item, lastSprint, lastSprint == null ? this.Baseline : lastSprint.PlanBaseLine);
+                this.ProjectDataSet.isReflectingVisibleChanges = wasReflecting;
             }
 
             private void FillVisibleBacklogItem(DataRow row, BacklogItemRow item, SprintRow sprint, int baseLine) {

@@ -238,6 +238,37 @@ namespace ElbeNor.Factory.Tests
         }
 
         [Fact]
+        public void VisibleRowsOfItemsNotInTheBacklogAddOrDeleteThem()
+        {
+            ProjectDataSet ds = NewProject(new DateTime(2024, 1, 1), 4);
+            ds.ConvertToVisibleBacklog();
+            DataRow[] rows = new DataRow[3];
+            for (int i = 0; i < rows.Length; i++)
+            {
+                ProjectDataSet.BacklogItemRow item = ds.BacklogItem.NewBacklogItemRow();
+                item.ItemArray = ds.BacklogItem[0].ItemArray;
+                item.BacklogItemUId = "new" + i;
+                rows[i] = ds.VisibleBacklogItem.NewRow();
+                ds.Project[0].FillVisibleBacklogItem(rows[i], item);
+                ds.VisibleBacklogItem.Rows.Add(rows[i]);
+            }
+
+            rows[0]["Title"] = "Login";
+            rows[1]["unitDEV"] = 8;
+            rows[2].Delete();
+
+            Assert.Equal("Login", ds.BacklogItem.FindByBacklogItemUId("new0").Title);
+            Assert.Equal(8, ds.BacklogItem.FindByBacklogItemUId("new1").GetBacklogItemHoursRows()[0].Quantity);
+            Assert.Null(ds.BacklogItem.FindByBacklogItemUId("new2"));
+
+            // Hours on a row whose sprint is gone are refused, and later changes still reach the items.
+            ds.Sprint.Rows.Remove(ds.Project[0].FirstSprint);
+            Assert.Contains("sprint not found", Assert.Throws<Exception>(() => rows[0]["unitDEV"] = 2).Message);
+            rows[0]["Title"] = "Logout";
+            Assert.Equal("Logout", ds.BacklogItem.FindByBacklogItemUId("new0").Title);
+        }
+
+        [Fact]
         public void SprintDatesMustStayInOrder()
         {
             ProjectDataSet ds = NewProject(new DateTime(2024, 1, 1));
