@@ -1004,7 +1004,7 @@ namespace ElbeNor.Factory
             foreach (DataRow rowUnit in project.BacklogItemUnit.Select("Type=" + (short)ProjectDataSet.BacklogItemUnitType.ClientContact))
             {
                 ProjectDataSet.BacklogItemUnitRow unit = (ProjectDataSet.BacklogItemUnitRow)rowUnit;
-                foreach (DataRow rowRole in project.ProjectRole.Select("UnitName='" + unit.UnitName + "'"))
+                foreach (DataRow rowRole in project.ProjectRole.Select("UnitName='" + unit.UnitName.Replace("'", "''") + "'"))
                 {
                     ProjectDataSet.ProjectRoleRow role = (ProjectDataSet.ProjectRoleRow)rowRole;
                     destinataries = destinataries + role.ContactEmail + ";";
@@ -1028,12 +1028,12 @@ namespace ElbeNor.Factory
             {
                 return true;
             }
-            long value = 0L;
-            long minVersion = 0L;
+            Version value = null;
+            Version minVersion = null;
             try
             {
-                value = long.Parse(version.Replace(".", ""));
-                minVersion = long.Parse(Properties.Settings.Default.FactoryClientMinVersion.Replace(".", ""));
+                value = new Version(version);
+                minVersion = new Version(Properties.Settings.Default.FactoryClientMinVersion);
             }
             catch (Exception)
             {
@@ -1538,7 +1538,7 @@ namespace ElbeNor.Factory
                     catch (Exception)
                     {
                     }
-                    if (objExchangeNameField != DBNull.Value && !result.Contains((String)objExchangeNameField))
+                    if (objExchangeNameField is String && !result.Contains((String)objExchangeNameField))
                     {
                         result.Add((String)objExchangeNameField);
                     }
@@ -1850,6 +1850,7 @@ namespace ElbeNor.Factory
             dsFindUser.PropertiesToLoad.Add("l");
             dsFindUser.PropertiesToLoad.Add("st");
             SearchResult sr = dsFindUser.FindOne();
+            dsFindUser.Dispose();
             return sr;
         }
     }

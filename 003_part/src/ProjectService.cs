@@ -72,12 +72,12 @@ public class ProjectService : System.Web.Services.WebService
     public string GuideUrlForTemplate(string template, short status)
     {
         // Built from the request URL rather than configuration so the link points at whatever host
-        // and directory the client reached. GetLeftPart(Query) drops any fragment; the two Replace
+        // and directory the client reached. GetLeftPart(Path) drops any query and fragment; the two Replace
         // calls strip the service file name and the method segment that HTTP GET and POST bindings
         // add. For ".../ProjectService.asmx" the result is ".../" +
         // "/Templates/{template}/Guide/{status}.htm", so a doubled slash can appear. The template
         // text is inserted as given.
-        return Context.Request.Url.GetLeftPart(UriPartial.Query).Replace("ProjectService.asmx", "").Replace("/GuideUrlForTemplate", "") + "/Templates/" + template + "/Guide/" + status + ".htm";
+        return Context.Request.Url.GetLeftPart(UriPartial.Path).Replace("ProjectService.asmx", "").Replace("/GuideUrlForTemplate", "") + "/Templates/" + template + "/Guide/" + status + ".htm";
     }
 
         #endregion

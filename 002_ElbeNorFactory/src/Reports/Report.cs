@@ -101,9 +101,10 @@ namespace ElbeNor.Factory.Reports
 
     public string MiniShortDateString(DateTime d)
     {
-      // Takes the first three letters of the current culture's full month name; for 5 March this
-      // gives "5-Mar".
-      string monthName = d.ToString("MMMM").Substring(0, 3);
+      // Takes the first three letters of the current culture's full month name (all of a shorter
+      // one); for 5 March this gives "5-Mar".
+      string monthName = d.ToString("MMMM");
+      monthName = monthName.Substring(0, Math.Min(3, monthName.Length));
       return d.Day + "-" + monthName;
     }
   }
