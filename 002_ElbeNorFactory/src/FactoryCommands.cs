@@ -63,7 +63,7 @@ public class FactoryCommands
         // command's name. Keep the name stable, because markup and serialization look commands up
         // by it.
         PlanSprint = new RoutedUICommand("PlanSprint","PlanSprint", typeof(FactoryCommands));
-        AddSprint = new RoutedUICommand("PlanSprint", "PlanSprint", typeof(FactoryCommands));
+        AddSprint = new RoutedUICommand("AddSprint", "AddSprint", typeof(FactoryCommands));
         BreakSprint = new RoutedUICommand("BreakSprint", "BreakSprint", typeof(FactoryCommands));
 
         // Project commands

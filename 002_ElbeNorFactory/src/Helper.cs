@@ -81,28 +81,27 @@ namespace ElbeNor.Factory
 
             // Per-user, per-domain, per-assembly store, so each user gets an error log of their
             // own.
-            System.IO.IsolatedStorage.IsolatedStorageFile store = System.IO.IsolatedStorage.IsolatedStorageFile.GetStore(
+            using (System.IO.IsolatedStorage.IsolatedStorageFile store = System.IO.IsolatedStorage.IsolatedStorageFile.GetStore(
                 System.IO.IsolatedStorage.IsolatedStorageScope.User |
                 System.IO.IsolatedStorage.IsolatedStorageScope.Domain |
                 System.IO.IsolatedStorage.IsolatedStorageScope.Assembly,
                 null,
-                null);
-
-            System.IO.IsolatedStorage.IsolatedStorageFileStream errorStream
+                null))
+            using (System.IO.IsolatedStorage.IsolatedStorageFileStream errorStream
                 = new System.IO.IsolatedStorage.IsolatedStorageFileStream("factoryErrorLog.txt",
                 System.IO.FileMode.Append,
                 System.IO.FileAccess.Write,
-                store);
-
-
-            System.IO.StreamWriter sw = new StreamWriter(errorStream);
-            // Each entry is time, message, stack trace and then a dashed separator line.
-            sw.WriteLine(DateTime.Now);
-            sw.WriteLine(ex.Message);
-            sw.WriteLine(ex.StackTrace.ToString());
-            sw.WriteLine("------------------------------------------------------------------------------");
-            // Closing the writer also closes the isolated storage stream under it.
-            sw.Close();
+                store))
+            using (System.IO.StreamWriter sw = new StreamWriter(errorStream))
+            {
+                // Each entry is time, message, stack trace and then a dashed separator line.
+                sw.WriteLine(DateTime.Now);
+                sw.WriteLine(ex.Message);
+                sw.WriteLine(ex.StackTrace.ToString());
+                sw.WriteLine("------------------------------------------------------------------------------");
+            }
+            // Leaving the usings closes the writer, the isolated storage stream under it and the
+            // store, also when a write fails.
 
             #endregion
         }

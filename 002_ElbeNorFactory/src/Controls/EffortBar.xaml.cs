@@ -133,11 +133,12 @@ namespace ElbeNor.Factory.Controls
             this.Visibility = Visibility.Visible;
             double nowEffort = 0;
             try {
-                // On a service failure the error is shown first, then the bar is reset to 0.
+                // On a service failure the error is shown first, then the bar is reset to 0
+                // without taking 0 as the day's baseline.
                 nowEffort = Client.Service.RetriveUserActualMonthEffort(Client.User.Identity.Name, DateTime.Today.Month, DateTime.Today.Year);
             } catch(Exception ex) {
                 Error.ShowError(ex, ElbeNor.Factory.Properties.Resources.Sorry_could_not_read_your_month_worked_hours);
-                this.ActualEffort = 0;
+                UpdateBar(0);
                 return;
             }
             ActualEffort = nowEffort;

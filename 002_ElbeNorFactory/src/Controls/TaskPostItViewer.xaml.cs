@@ -181,7 +181,7 @@ namespace ElbeNor.Factory.Controls
 
             var count = tasks.Compute("COUNT(TaskId)", filterString);
             // Over zero matching rows COUNT gives 0 but SUM gives DBNull. With an empty column the
-            // hour total is then not written and keeps its previous value.
+            // hour total is then written as 0.
             var hours = tasks.Compute("SUM(PlannedEffort)", filterString);
 
             if (count != null && count != DBNull.Value)
@@ -189,6 +189,8 @@ namespace ElbeNor.Factory.Controls
 
             if (hours != null && hours != DBNull.Value)
                 SetValue(TaskHourCountKey, hours);
+            else
+                SetValue(TaskHourCountKey, 0.0);
         }
 
 		#region Menu

@@ -175,6 +175,7 @@ namespace ElbeNor.Factory.Controls
 
 			if (originalImg == null) return null;
 			System.Drawing.Image autoResizedImage = AutoResize(originalImg);
+			originalImg.Dispose();
 
 			try
 			{
@@ -187,6 +188,7 @@ namespace ElbeNor.Factory.Controls
 			{
 				Error.ShowAlert(Properties.Resources.Member_image_is_invalid);
 			}
+			autoResizedImage.Dispose();
 
 			return autoResizedImageinBytes;
 		}
@@ -235,7 +237,8 @@ namespace ElbeNor.Factory.Controls
 					croppingOffset, 0, bitmap.Height, bitmap.Height);
 			}
 
-			return bitmap.Clone(rectangle, bitmap.PixelFormat);
+			using (bitmap)
+				return bitmap.Clone(rectangle, bitmap.PixelFormat);
 		}
 
 		/// <summary>

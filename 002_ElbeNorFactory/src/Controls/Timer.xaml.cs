@@ -63,8 +63,8 @@ namespace ElbeNor.Factory.Controls
 
         private void FormatTimerTextBlock()
         {
-            // Past the deadline the remaining time is negative, so Seconds is negative. Its sign
-            // is flipped below for display.
+            // Past the deadline the remaining time is negative, so Seconds and Minutes are
+            // negative. Their signs are flipped below for display.
             int sec = AvailableTime.Seconds;
             if (sec < 0 || timeIsOver)
             {
@@ -80,7 +80,7 @@ namespace ElbeNor.Factory.Controls
                 SecTextBlock.Foreground = (System.Windows.Media.Brush)Resources["OverTimeBrush"];
                 TwoDots.Foreground = (System.Windows.Media.Brush)Resources["OverTimeBrush"];
             }
-            MinTextBlock.Text = AvailableTime.Minutes.ToString("00");
+            MinTextBlock.Text = Math.Abs(AvailableTime.Minutes).ToString("00");
             SecTextBlock.Text = sec.ToString("00");
         }
 
