@@ -45,26 +45,31 @@ namespace ElbeNor.XPSTools
                 xpsDocument = new XpsDocument(destXpsFile, FileAccess.ReadWrite);
             }
 
-            XpsPackagingPolicy xpsPackagingPolicy = new XpsPackagingPolicy(xpsDocument);
-            XpsSerializationManager xpsSerializationManager = new XpsSerializationManager(xpsPackagingPolicy, false);
-
-            if (isFlowDocument)
+            try
             {
-                // With the flow-document flag set, the root must be paginable; otherwise the cast
-                // gives null and reading the paginator throws.
-                IDocumentPaginatorSource paginatorSource = context == null ? XamlReader.Parse(xamlText) as IDocumentPaginatorSource : XamlReader.Parse(xamlText, context) as IDocumentPaginatorSource;
-                DocumentPaginator paginator = paginatorSource.DocumentPaginator;
-                xpsSerializationManager.SaveAsXaml(paginator);
-            }
-            else
-            {
-                object documentTmp = context == null ? XamlReader.Parse(xamlText) : XamlReader.Parse(xamlText, context);
-                xpsSerializationManager.SaveAsXaml(documentTmp);
-            }
+                XpsPackagingPolicy xpsPackagingPolicy = new XpsPackagingPolicy(xpsDocument);
+                XpsSerializationManager xpsSerializationManager = new XpsSerializationManager(xpsPackagingPolicy, false);
 
-            // The package is only written out by this close; if an earlier step throws, the
-            // document is left open.
-            xpsDocument.Close();
+                if (isFlowDocument)
+                {
+                    // With the flow-document flag set, the root must be paginable; otherwise the cast
+                    // gives null and reading the paginator throws.
+                    IDocumentPaginatorSource paginatorSource = context == null ? XamlReader.Parse(xamlText) as IDocumentPaginatorSource : XamlReader.Parse(xamlText, context) as IDocumentPaginatorSource;
+                    DocumentPaginator paginator = paginatorSource.DocumentPaginator;
+                    xpsSerializationManager.SaveAsXaml(paginator);
+                }
+                else
+                {
+                    object documentTmp = context == null ? XamlReader.Parse(xamlText) : XamlReader.Parse(xamlText, context);
+                    xpsSerializationManager.SaveAsXaml(documentTmp);
+                }
+            }
+            finally
+            {
+                // The package is only written out by this close, so it runs even when an earlier
+                // step throws and the file is not left open.
+                xpsDocument.Close();
+            }
         }
 
         /// <summary>
@@ -149,22 +154,27 @@ namespace ElbeNor.XPSTools
                 xpsDocument = new XpsDocument(destXpsFile, FileAccess.ReadWrite);
             }
 
-            XpsPackagingPolicy xpsPackagingPolicy = new XpsPackagingPolicy(xpsDocument);
-            XpsSerializationManager xpsSerializationManager = new XpsSerializationManager(xpsPackagingPolicy, false);
-
-            if (isFlowDocument)
+            try
             {
-                IDocumentPaginatorSource paginatorSource = context == null ? XamlReader.Load(srcXamlStream) as IDocumentPaginatorSource : XamlReader.Load(srcXamlStream, context) as IDocumentPaginatorSource;
-                DocumentPaginator paginator = paginatorSource.DocumentPaginator;
-                xpsSerializationManager.SaveAsXaml(paginator);
-            }
-            else
-            {
-                object documentTmp = context == null ? XamlReader.Load(srcXamlStream) : XamlReader.Load(srcXamlStream, context);
-                xpsSerializationManager.SaveAsXaml(documentTmp);
-            }
+                XpsPackagingPolicy xpsPackagingPolicy = new XpsPackagingPolicy(xpsDocument);
+                XpsSerializationManager xpsSerializationManager = new XpsSerializationManager(xpsPackagingPolicy, false);
 
-            xpsDocument.Close();
+                if (isFlowDocument)
+                {
+                    IDocumentPaginatorSource paginatorSource = context == null ? XamlReader.Load(srcXamlStream) as IDocumentPaginatorSource : XamlReader.Load(srcXamlStream, context) as IDocumentPaginatorSource;
+                    DocumentPaginator paginator = paginatorSource.DocumentPaginator;
+                    xpsSerializationManager.SaveAsXaml(paginator);
+                }
+                else
+                {
+                    object documentTmp = context == null ? XamlReader.Load(srcXamlStream) : XamlReader.Load(srcXamlStream, context);
+                    xpsSerializationManager.SaveAsXaml(documentTmp);
+                }
+            }
+            finally
+            {
+                xpsDocument.Close();
+            }
         }
 
         /// <summary>

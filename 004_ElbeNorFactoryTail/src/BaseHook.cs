@@ -44,9 +44,9 @@ namespace ElbeNor.Factory.Tail {
                 var ignoreTailFor = Tail.Properties.Settings.Default.IgnoreTailFor;
                 if (ignoreTailFor != null)
                 {
-                    // Splits on single spaces only. Two spaces in a row add an empty entry to the
-                    // list.
-                    var fileExtensions = ignoreTailFor.Split(' ');
+                    // Empty entries from an empty setting or extra spaces are dropped, so files
+                    // without an extension are not ignored.
+                    var fileExtensions = ignoreTailFor.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                     ignoreList.AddRange(fileExtensions);
                 }
@@ -115,6 +115,8 @@ namespace ElbeNor.Factory.Tail {
             fileChanges.StartInfo.RedirectStandardOutput = true;
             fileChanges.Start();
             string output = fileChanges.StandardOutput.ReadToEnd();
+            fileChanges.WaitForExit();
+            fileChanges.Dispose();
             
             // RemoveEmptyEntries drops the blank line after the last path.
             string [] fileNames = output.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
@@ -183,8 +185,12 @@ namespace ElbeNor.Factory.Tail {
             fileChanges.StartInfo.RedirectStandardOutput = true;
             fileChanges.StartInfo.RedirectStandardError = true;
             fileChanges.Start();
+            // Drains stderr while stdout is read, so a full error pipe cannot block svn.
+            fileChanges.BeginErrorReadLine();
 
             string xml = fileChanges.StandardOutput.ReadToEnd();
+            fileChanges.WaitForExit();
+            fileChanges.Dispose();
 
             return GetFilesFromXML(xml);
         }
@@ -367,8 +373,8 @@ namespace ElbeNor.Factory.Tail {
                 // is not used.
                 fileName = artifactPath.Substring(artifactPath.LastIndexOf('/'));
             }
-            // A file with no dot has an empty extension. It is dropped only if the ignore list
-            // holds an empty entry.
+            // A file with no dot has an empty extension, which the ignore list never holds, so it
+            // is kept.
             if (fileName.IndexOf('.') == -1)
             {
                 return string.Empty;
