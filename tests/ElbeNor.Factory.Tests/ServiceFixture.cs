@@ -10,7 +10,7 @@ namespace ElbeNor.Factory.Tests
 {
     /// <summary>
     /// The running server at FACTORY_SERVER_URL (default http://127.0.0.1:8089/), with a test member
-    /// holding every factory role in its database, 003_part/App_Data/Factory.db, and a proxy signed
+    /// holding every factory role in its database, ElbeNorFactoryServer/App_Data/Factory.db, and a proxy signed
     /// in as that member. The server reads its members when the site starts, so a member added here
     /// is seen after the site restarts, which touching web.config brings about.
     /// Test classes that call the service join it with [Collection("Service")].
@@ -26,9 +26,9 @@ namespace ElbeNor.Factory.Tests
         public ServiceFixture()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "003_part/web.config")))
+            while (!File.Exists(Path.Combine(root, "ElbeNorFactoryServer/web.config")))
                 root = Path.GetDirectoryName(root);
-            SitePath = Path.Combine(root, "003_part");
+            SitePath = Path.Combine(root, "ElbeNorFactoryServer");
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(SitePath, "App_Data/Factory.db")))
             {
                 connection.Open();

@@ -11,7 +11,7 @@ using Xunit;
 namespace ElbeNor.Factory.Tests
 {
     /// <summary>
-    /// The TableAdapters against a database made from 003_part/App_Data/Factory.sql in a temp folder,
+    /// The TableAdapters against a database made from ElbeNorFactoryServer/App_Data/Factory.sql in a temp folder,
     /// which the connection string reaches through |DataDirectory|.
     /// </summary>
     public class TableAdapterTests : IDisposable
@@ -21,14 +21,14 @@ namespace ElbeNor.Factory.Tests
         public TableAdapterTests()
         {
             string schema = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(schema, "003_part/App_Data/Factory.sql")))
+            while (!File.Exists(Path.Combine(schema, "ElbeNorFactoryServer/App_Data/Factory.sql")))
                 schema = Path.GetDirectoryName(schema);
             Directory.CreateDirectory(folder);
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(folder, "Factory.db")))
             {
                 connection.Open();
                 SqliteCommand command = connection.CreateCommand();
-                command.CommandText = File.ReadAllText(Path.Combine(schema, "003_part/App_Data/Factory.sql"));
+                command.CommandText = File.ReadAllText(Path.Combine(schema, "ElbeNorFactoryServer/App_Data/Factory.sql"));
                 command.ExecuteNonQuery();
             }
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);

@@ -32,7 +32,7 @@ namespace ElbeNor.Factory.Tests
             Run("ln", "-s /usr/bin/svnlook " + Path.Combine(hook, "svnbin/svnlook.exe"));
             Run("ln", "-s /usr/bin/svn " + Path.Combine(hook, "svnbin/svn.exe"));
             XmlDocument config = new XmlDocument();
-            config.Load(Path.Combine(fixture.SitePath, "../004_ElbeNorFactoryTail/app.config"));
+            config.Load(Path.Combine(fixture.SitePath, "../ElbeNorFactoryTail/app.config"));
             Set(config, "FactoryServerUrl", fixture.ServerUrl.TrimEnd('/'));
             Set(config, "RepositoryUrl", "file://" + repository);
             Set(config, "SVNBinPath", Path.Combine(hook, "svnbin"));

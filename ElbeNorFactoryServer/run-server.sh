@@ -1,8 +1,8 @@
 #!/usr/bin/env bash
 # Starts the Factory server on 127.0.0.1:PORT: fastcgi-mono-server4 (on PORT+1000) behind nginx.
-#   ./003_part/run-server.sh PORT        start (a server already running on PORT is stopped first)
-#   ./003_part/run-server.sh stop PORT   stop it, by the process ids kept under .run/PORT/
-# Builds the server when 003_part/bin holds no build, and creates App_Data/Factory.db from
+#   ./ElbeNorFactoryServer/run-server.sh PORT        start (a server already running on PORT is stopped first)
+#   ./ElbeNorFactoryServer/run-server.sh stop PORT   stop it, by the process ids kept under .run/PORT/
+# Builds the server when ElbeNorFactoryServer/bin holds no build, and creates App_Data/Factory.db from
 # App_Data/Factory.sql when it is missing.
 set -euo pipefail
 site="$(cd "$(dirname "$0")" && pwd)"
