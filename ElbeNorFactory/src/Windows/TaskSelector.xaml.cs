@@ -144,7 +144,7 @@ namespace ElbeNor.Factory.Windows {
         private void AddsIdleTask(TaskDataSet tasks) {
             TaskDataSet.TaskResumeDataTable resumeTD = tasks.TaskResume;
             // TaskId 0, the idle UID and an empty GUID mark the entry that stands for no work.
-            resumeTD.AddTaskResumeRow((int)0, Client.IDLE_TASK_UID, Properties.Resources.Idle, Client.User.Identity.Name, 0, DateTime.MinValue, DateTime.MinValue, 0, 0d, 0d, 0d, 0d, "", DateTime.MinValue, "", false, "", 0, "", Client.User.Identity.Name, "", 0, 0, Guid.Empty.ToString(), DateTime.MinValue);
+            resumeTD.AddTaskResumeRow(0, Client.IDLE_TASK_UID, Properties.Resources.Idle, Client.User.Identity.Name, 0, DateTime.MinValue, DateTime.MinValue, 0, 0d, 0d, 0d, 0d, "", DateTime.MinValue, "", false, "", 0, "", Client.User.Identity.Name, "", 0, 0, Guid.Empty.ToString(), DateTime.MinValue);
         }
 
         public void Bind() {
@@ -160,8 +160,7 @@ namespace ElbeNor.Factory.Windows {
             TaskDataSet taskDataSet = new TaskDataSet();
             this.AddsIdleTask(taskDataSet);
             try {
-                DataTable c = Client.Service.RetriveOpenedAssignedTasks(Client.User.Identity.Name);
-                taskDataSet.Merge(c);
+                taskDataSet.Merge(Client.Service.RetriveOpenedAssignedTasks(Client.User.Identity.Name));
             }
             catch (System.Exception ex) {
                 Error.ShowError(ex, Properties.Resources.COULD_NOT_READ_TASKS);
