@@ -94,13 +94,13 @@ namespace ElbeNor.Factory.Windows
         /// <summary>
         /// Find a uid to assign a mame to new row.
         /// </summary>
-        /// <param name="x">Loop value.</param>
+        /// <param name="number">Loop value.</param>
         /// <param name="dsProject">Project typed DataSet.</param>
         /// <returns>UnitName.</returns>
-        string FindNewUnitName(int x, ProjectDataSet dsProject)
+        string FindNewUnitName(int number, ProjectDataSet dsProject)
         {
-            string unitName = @"Des " + x;
-            if (x == 0)
+            string unitName = @"Des " + number;
+            if (number == 0)
             {
                 unitName = @"Des";
             }
@@ -108,7 +108,7 @@ namespace ElbeNor.Factory.Windows
             // Recursion depth grows with the number of existing "Des" names taken in sequence.
             if (dsProject.BacklogItemUnit.FindByUnitNameProjectUId(unitName, dsProject.Project[0].ProjectUId) != null)
             {
-                return FindNewUnitName(x + 1, dsProject);
+                return FindNewUnitName(number + 1, dsProject);
             }
             return unitName;
         }

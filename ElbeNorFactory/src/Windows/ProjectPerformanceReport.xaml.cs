@@ -110,8 +110,8 @@ namespace ElbeNor.Factory.Windows
 			SaveFileDialog dialog = new SaveFileDialog();
             dialog.FileName = Properties.Resources.Project_Performance_Report + ".xps";
 			dialog.Filter = "XPS File|*.xps";
-			DialogResult overwrite = dialog.ShowDialog();
-			if (overwrite == System.Windows.Forms.DialogResult.Cancel)
+			DialogResult result = dialog.ShowDialog();
+			if (result == System.Windows.Forms.DialogResult.Cancel)
 				return;
 			Client.FactoryMainWindow.IsWaiting = true;
 			XPSHelper.FlowDocumentToXps(flowDocumentViewer.Document, dialog.FileName);

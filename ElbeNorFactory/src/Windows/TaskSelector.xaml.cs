@@ -191,9 +191,9 @@ namespace ElbeNor.Factory.Windows {
             // Both tables hold the idle row, so the difference counts only added tasks: 3 rows
             // before and 5 after gives 2. Before the first successful bind the old table is
             // idle-only.
-            int newTask = taskDataSet.TaskResume.Rows.Count - this.TaskResumeDataContext.Rows.Count;
-            if (newTask > 0 && taskDataSet.TaskResume.Rows.Count > 1) {
-                Client.ShowTaskAlertToolTip(newTask);
+            int newTaskCount = taskDataSet.TaskResume.Rows.Count - this.TaskResumeDataContext.Rows.Count;
+            if (newTaskCount > 0 && taskDataSet.TaskResume.Rows.Count > 1) {
+                Client.ShowTaskAlertToolTip(newTaskCount);
             }
             
             this.DataContext = taskDataSet.TaskResume;

@@ -73,11 +73,11 @@ namespace ElbeNor.Factory.Windows
             teamDataSet.Merge(Client.TeamMemberDataSet);
             teamDataSet.Merge(Client.Service.RetriveAllMemberAllocation());
             CreateAllocationColumns();
-            DataView dvProject = Client.TeamMemberDataSet.DefaultViewManager.CreateDataView(teamDataSet.Member);
-            dvProject.Sort = "NickName";
+            DataView dvMembers = Client.TeamMemberDataSet.DefaultViewManager.CreateDataView(teamDataSet.Member);
+            dvMembers.Sort = "NickName";
             // A null Disable counts as enabled.
-            dvProject.RowFilter = "Disable<>1 or Disable is null";
-            ListCollectionView collectionView = new ListCollectionView(dvProject);
+            dvMembers.RowFilter = "Disable<>1 or Disable is null";
+            ListCollectionView collectionView = new ListCollectionView(dvMembers);
             collectionView.Filter = IsInFilter;
             memberListView.ItemsSource = collectionView;
         }
@@ -113,15 +113,15 @@ namespace ElbeNor.Factory.Windows
         private double CalcMaxTimeScale()
         {
             double maxScale = 0;
-            object tmpObj;
-            double tmpDouble;
+            object plannedEffortSum;
+            double memberPlannedEffort;
             foreach (TeamDataSet.MemberRow memberRow in Client.TeamMemberDataSet.Member)
             {                
-                tmpObj = dsTasks.Tables["TaskResume"].Compute("SUM(PlannedEffort)", "TaskAssignee='" + memberRow.MemberId + "'");
-                double.TryParse(tmpObj.ToString(), out tmpDouble);
-                if (tmpDouble > maxScale)
+                plannedEffortSum = dsTasks.Tables["TaskResume"].Compute("SUM(PlannedEffort)", "TaskAssignee='" + memberRow.MemberId + "'");
+                double.TryParse(plannedEffortSum.ToString(), out memberPlannedEffort);
+                if (memberPlannedEffort > maxScale)
                 {
-                    maxScale = tmpDouble;
+                    maxScale = memberPlannedEffort;
                 }
             }
             return maxScale;

@@ -330,14 +330,14 @@ namespace ElbeNor.Factory.Windows
 				return;
 			}
 
-			string sender_Company = e.RemovedItems[0].ToString();
+			string previousCompany = e.RemovedItems[0].ToString();
 			DataTable changes = dsTeam.Member.GetChanges();
 
 			// Bind below replaces dsTeam, so unsaved edits for the previous company would be lost.
 			// The user is asked to save them first, except when contacts come from MS Exchange.
 			if (changes != null && this.IsReadingProductOwnersFromMsExchange == false)
 			{
-				MessageBoxResult result = Error.ShowDialog(string.Format(Properties.Resources.Save_COMPANY_contacts, sender_Company), Properties.Resources.Save_Contacts, MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.Yes);
+				MessageBoxResult result = Error.ShowDialog(string.Format(Properties.Resources.Save_COMPANY_contacts, previousCompany), Properties.Resources.Save_Contacts, MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.Yes);
 				if (result == MessageBoxResult.Yes && this.Save(changes) == false)
 				{
 					return;
