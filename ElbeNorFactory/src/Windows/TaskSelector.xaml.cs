@@ -255,7 +255,7 @@ namespace ElbeNor.Factory.Windows {
             ra.Freeze();
 
             DoubleAnimation da = new DoubleAnimation();
-            da.To = new Nullable<double>(this.topLimit);
+            da.To = this.topLimit;
             da.Duration = this.slideDuration;
             da.DecelerationRatio = slideDeceleration;
 
