@@ -204,9 +204,8 @@ public class ProjectService : System.Web.Services.WebService
     [SoapHeader("FactoryHeader", Direction = SoapHeaderDirection.InOut)]
     public string[] RetriveProposalTemplateList()
     {
-        // The proposal UId is irrelevant for listing templates; the cast picks the string overload
-        // of the constructor.
-        ProposalReport repo = new ProposalReport(Factory.Current, (string)null);
+        // The proposal UId is irrelevant for listing templates.
+        ProposalReport repo = new ProposalReport(Factory.Current, null);
         return repo.RetriveTemplateList();
     }
 
