@@ -205,8 +205,8 @@ public class ProjectService : System.Web.Services.WebService
     public string[] RetriveProposalTemplateList()
     {
         // The proposal UId is irrelevant for listing templates.
-        ProposalReport repo = new ProposalReport(Factory.Current, null);
-        return repo.RetriveTemplateList();
+        ProposalReport report = new ProposalReport(Factory.Current, null);
+        return report.RetriveTemplateList();
     }
 
     [WebMethod(BufferResponse = false)]
@@ -222,16 +222,16 @@ public class ProjectService : System.Web.Services.WebService
 
         // Only reached when no approved XAML exists, and the proposal is regenerated from the
         // client's dataset.
-        ProposalReport project2PDF = new ProposalReport(Factory.Current, proposalUId);
-        return project2PDF.GenerateFlowDocumentXAML(project, templateName);
+        ProposalReport report = new ProposalReport(Factory.Current, proposalUId);
+        return report.GenerateFlowDocumentXAML(project, templateName);
     }
 
     [WebMethod(BufferResponse = false)]
     [SoapHeader("FactoryHeader", Direction = SoapHeaderDirection.InOut)]
     public string GenerateTeamReportXAML(int month, int year)
     {
-        ResourceReport project2PDF = new ResourceReport(Factory.Current, month, year);
-        return project2PDF.GenerateFlowDocumentXAML("ResourceReport.xslt");
+        ResourceReport report = new ResourceReport(Factory.Current, month, year);
+        return report.GenerateFlowDocumentXAML("ResourceReport.xslt");
     }
 
     [WebMethod]
@@ -259,9 +259,9 @@ public class ProjectService : System.Web.Services.WebService
     [SoapHeader("FactoryHeader", Direction = SoapHeaderDirection.InOut)]
     public string GenerateTailReportXAML(string projectUId, string templateName)
     {
-        TailReport project2PDF = new TailReport(Factory.Current);
-        project2PDF.ProjectUId = projectUId;
-        return project2PDF.GenerateFlowDocumentXAML(templateName);
+        TailReport report = new TailReport(Factory.Current);
+        report.ProjectUId = projectUId;
+        return report.GenerateFlowDocumentXAML(templateName);
     }
 
     [WebMethod(BufferResponse = false)]
@@ -273,9 +273,9 @@ public class ProjectService : System.Web.Services.WebService
         {
             templateName = "Default.xslt";
         }
-        HourBankReport project2PDF = new HourBankReport(Factory.Current);
-        project2PDF.ProjectUId = projectUId;
-        return project2PDF.GenerateFlowDocumentXAML(templateName);
+        HourBankReport report = new HourBankReport(Factory.Current);
+        report.ProjectUId = projectUId;
+        return report.GenerateFlowDocumentXAML(templateName);
     }
 
     [WebMethod(BufferResponse = false)]
@@ -287,9 +287,9 @@ public class ProjectService : System.Web.Services.WebService
         {
             templateName = "Standart Backlog.xslt";
         }
-        BacklogReport project2PDF = new BacklogReport(Factory.Current);
-        project2PDF.ProjectUId = projectUId;
-        return project2PDF.GenerateFlowDocumentXAML(templateName);
+        BacklogReport report = new BacklogReport(Factory.Current);
+        report.ProjectUId = projectUId;
+        return report.GenerateFlowDocumentXAML(templateName);
     }
 
     [WebMethod]
@@ -305,24 +305,24 @@ public class ProjectService : System.Web.Services.WebService
     [SoapHeader("FactoryHeader", Direction = SoapHeaderDirection.InOut)]
     public string[] RetriveHourBankReportTemplateList()
     {
-        HourBankReport repo = new HourBankReport(Factory.Current);
-        return repo.RetriveTemplateList();
+        HourBankReport report = new HourBankReport(Factory.Current);
+        return report.RetriveTemplateList();
     }
 
     [WebMethod]
     [SoapHeader("FactoryHeader", Direction = SoapHeaderDirection.InOut)]
     public string[] RetriveTailReportTemplateList()
     {
-        TailReport repo = new TailReport(Factory.Current);
-        return repo.RetriveTemplateList();
+        TailReport report = new TailReport(Factory.Current);
+        return report.RetriveTemplateList();
     }
 
     [WebMethod]
     [SoapHeader("FactoryHeader", Direction = SoapHeaderDirection.InOut)]
     public string[] RetriveBacklogReportTemplateList()
     {
-        BacklogReport repo = new BacklogReport(Factory.Current);
-        return repo.RetriveTemplateList();
+        BacklogReport report = new BacklogReport(Factory.Current);
+        return report.RetriveTemplateList();
     }
 
     [WebMethod]
@@ -771,8 +771,8 @@ public class ProjectService : System.Web.Services.WebService
     {
         // Year 0 is passed only to satisfy the constructor; the instance is used just to list
         // templates.
-        ProjectPerformanceReport repo = new ProjectPerformanceReport(Factory.Current, 0);
-        return repo.RetriveTemplateList();
+        ProjectPerformanceReport report = new ProjectPerformanceReport(Factory.Current, 0);
+        return report.RetriveTemplateList();
     }
 
     [WebMethod]
