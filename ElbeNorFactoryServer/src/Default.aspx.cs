@@ -17,7 +17,7 @@ public partial class _Default : System.Web.UI.Page
             System.Configuration.ClientSettingsSection appSettings = (System.Configuration.ClientSettingsSection)System.Configuration.ConfigurationManager.GetSection("applicationSettings/ElbeNor.Factory.Properties.Settings");
             FactoryCompanyName.Text = appSettings.Settings.Get("FactoryCompanyName").Value.ValueXml.InnerText;
             FactoryEmailAccount.Text = appSettings.Settings.Get("FactoryEmailAccount").Value.ValueXml.InnerText;
-            FactoryEmailAccount.NavigateUrl = "mailto: " + FactoryEmailAccount.Text; ;
+            FactoryEmailAccount.NavigateUrl = "mailto: " + FactoryEmailAccount.Text;
             String serverUrl = Request.Url.AbsoluteUri.Substring(0, Request.Url.AbsoluteUri.ToLower().IndexOf("/default.aspx"));
             String accessUrl = appSettings.Settings.Get("ClientLaunchServerUrl").Value.ValueXml.InnerText + "?ServerUrl=" + serverUrl;
             // The admin key is forwarded only when the request carries one, URL-encoded so it
