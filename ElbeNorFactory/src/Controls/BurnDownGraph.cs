@@ -278,9 +278,9 @@ namespace ElbeNor.Factory.Controls
                 // Fecha curva
                 if (ShowOnlySprint.Equals((short)0))
                 {
-                    Point aa = Area.Points.Last();
-                    Area.Points.Add(new Point(aa.X, aa.Y));
-                    Area.Points.Add(new Point(aa.X, GraphPanel.ActualHeight));
+                    Point lastPoint = Area.Points.Last();
+                    Area.Points.Add(new Point(lastPoint.X, lastPoint.Y));
+                    Area.Points.Add(new Point(lastPoint.X, GraphPanel.ActualHeight));
                     GraphPanel.Children.Add(Area);
                 }
                 // Freezing the points stops any further edits, so all points must be added before
@@ -294,29 +294,29 @@ namespace ElbeNor.Factory.Controls
                 // Expected burn per day is the initial hours spread over all work days. For
                 // example, 200 h over 20 days is 10 h a day. After 5 walked days, 50 h should be
                 // done.
-                double actualHours = InitialPlannedHours / DayCount;
-                double actualScopeNow = dayWalked * actualHours;
-                double velocity = 0;
+                double plannedHoursPerDay = InitialPlannedHours / DayCount;
+                double plannedScopeNow = dayWalked * plannedHoursPerDay;
+                double walkedPct = 0;
                 if (InitialPlannedHours > 0)
                 {
                     // This is the percentage of initial work already done. For example, (200 -
                     // 160) / 200 * 100 = 20. It stays 0 when nothing was planned, which avoids a
                     // division by zero.
-                    velocity = (InitialPlannedHours - lastToDoCount) / InitialPlannedHours * 100;
+                    walkedPct = (InitialPlannedHours - lastToDoCount) / InitialPlannedHours * 100;
                 }
-                WalkingPct = velocity;
+                WalkingPct = walkedPct;
                 // This is expected burn minus actual burn. For example, 50 - (200 - 160) = 10 > 0,
                 // so the team is 10 h late. A value of zero or below means on time or ahead, and
                 // LateHrs is stored as a positive number either way.
-                double total = actualScopeNow - (InitialPlannedHours - lastToDoCount);
+                double total = plannedScopeNow - (InitialPlannedHours - lastToDoCount);
                 if (total <= 0)
                 {
-                    LateHrs = ((actualScopeNow - (InitialPlannedHours - lastToDoCount)) * -1);
+                    LateHrs = ((plannedScopeNow - (InitialPlannedHours - lastToDoCount)) * -1);
                     IsLate = false;
                 }
                 else
                 {
-                    LateHrs = (actualScopeNow - (InitialPlannedHours - lastToDoCount));
+                    LateHrs = (plannedScopeNow - (InitialPlannedHours - lastToDoCount));
                     IsLate = true;
                 }
 
@@ -520,7 +520,7 @@ namespace ElbeNor.Factory.Controls
                 {
                     if (BarWidth > 10)
                     {
-                        Viewbox height = new Viewbox();
+                        Viewbox dayLabelBox = new Viewbox();
 
                         TextBlock label = new TextBlock();
                         // The label shows a two-digit day number over the first letter of the
@@ -535,11 +535,11 @@ namespace ElbeNor.Factory.Controls
                         {
                             label.Foreground = Brushes.Gray;
                         }
-                        height.Child = label;
+                        dayLabelBox.Child = label;
 
-                        height.SetValue(Grid.RowProperty, 0);
-                        height.SetValue(Grid.ColumnProperty, col);
-                        sprintGrid.Children.Add(height);
+                        dayLabelBox.SetValue(Grid.RowProperty, 0);
+                        dayLabelBox.SetValue(Grid.ColumnProperty, col);
+                        sprintGrid.Children.Add(dayLabelBox);
                     }
                     col++;
                 }
@@ -553,58 +553,58 @@ namespace ElbeNor.Factory.Controls
             sprintTitle.TextAlignment = TextAlignment.Center;
             sprintTitle.IsHitTestVisible = false;
 
-            Viewbox v = new Viewbox();
-            v.Child = sprintTitle;
-            v.MaxHeight = DayTextHeight * 0.8;
-            v.VerticalAlignment = System.Windows.VerticalAlignment.Stretch;
+            Viewbox titleBox = new Viewbox();
+            titleBox.Child = sprintTitle;
+            titleBox.MaxHeight = DayTextHeight * 0.8;
+            titleBox.VerticalAlignment = System.Windows.VerticalAlignment.Stretch;
 
-            Border bb = new Border();
+            Border titleBorder = new Border();
             if (AllowNavigation)
             {                
-                bb.Style = (Style)Application.Current.Resources["HighLightBorder"]; 
-                bb.MouseLeftButtonUp += new MouseButtonEventHandler(bb_MouseLeftButtonUp);
+                titleBorder.Style = (Style)Application.Current.Resources["HighLightBorder"]; 
+                titleBorder.MouseLeftButtonUp += new MouseButtonEventHandler(titleBorder_MouseLeftButtonUp);
             }
-            bb.Margin = new Thickness(0, 1, 0, 0);
-            bb.Padding = new Thickness(0, 0, 0, 0);
-            bb.Child = v;
-            bb.HorizontalAlignment = System.Windows.HorizontalAlignment.Stretch;
-            bb.Tag = sprint;
+            titleBorder.Margin = new Thickness(0, 1, 0, 0);
+            titleBorder.Padding = new Thickness(0, 0, 0, 0);
+            titleBorder.Child = titleBox;
+            titleBorder.HorizontalAlignment = System.Windows.HorizontalAlignment.Stretch;
+            titleBorder.Tag = sprint;
 
 
-            Border aa = new Border();
-            aa.Child = bb;
-            aa.BorderThickness = new Thickness(0, 5, 0, 0);
+            Border sprintBorder = new Border();
+            sprintBorder.Child = titleBorder;
+            sprintBorder.BorderThickness = new Thickness(0, 5, 0, 0);
             // Alternating border shades separate neighbouring sprints.
             if (sprint.SprintNumber % 2 == 0)
             {
-                aa.BorderBrush = Brushes.LightGray;
+                sprintBorder.BorderBrush = Brushes.LightGray;
             }
             else
             {
-                aa.BorderBrush = Brushes.Gray;
+                sprintBorder.BorderBrush = Brushes.Gray;
             }
-            aa.HorizontalAlignment = System.Windows.HorizontalAlignment.Stretch;
-            aa.VerticalAlignment = System.Windows.VerticalAlignment.Stretch;
+            sprintBorder.HorizontalAlignment = System.Windows.HorizontalAlignment.Stretch;
+            sprintBorder.VerticalAlignment = System.Windows.VerticalAlignment.Stretch;
 
 
-            aa.SetValue(Grid.RowProperty, 1);
+            sprintBorder.SetValue(Grid.RowProperty, 1);
             // The sprint title border spans every work day column of this sprint.
-            aa.SetValue(Grid.ColumnSpanProperty, workBlocks);
+            sprintBorder.SetValue(Grid.ColumnSpanProperty, workBlocks);
 
             ToolTip toolTip = new ToolTip();
             TextBlock toolTipText = new TextBlock();
             toolTipText.Text = "From " + sprintStart.ToShortDateString() + " to " + sprint.ExpirationDate.ToShortDateString();
             toolTip.Content = toolTipText;
-            aa.ToolTip = toolTip;
+            sprintBorder.ToolTip = toolTip;
 
-            sprintGrid.Children.Add(aa);
+            sprintGrid.Children.Add(sprintBorder);
             return sprintGrid;
         }
 
-        void bb_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        void titleBorder_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            Border b = e.OriginalSource as Border;
-            ProjectDataSet.SprintRow sprint = b.Tag as ProjectDataSet.SprintRow;
+            Border titleBorder = e.OriginalSource as Border;
+            ProjectDataSet.SprintRow sprint = titleBorder.Tag as ProjectDataSet.SprintRow;
             // The sprint row was stored in the border's Tag when the title was built. Clicking a
             // title zooms the graph to that sprint.
             this.ShowOnlySprint = sprint.SprintNumber;

@@ -120,14 +120,14 @@ namespace ElbeNor.Factory.Controls
 
         private void UserControl_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            ProjectDataSet.ProjectDataTable projectDataSet = this.DataContext as ProjectDataSet.ProjectDataTable;
+            ProjectDataSet.ProjectDataTable projectTable = this.DataContext as ProjectDataSet.ProjectDataTable;
 
             // Any other DataContext is ignored and the previous view stays in place.
-            if ((projectDataSet == null))
+            if ((projectTable == null))
                 return;
 
             // Create the ListCollectionView.
-            collectionView = new ListCollectionView(projectDataSet.DefaultView);
+            collectionView = new ListCollectionView(projectTable.DefaultView);
 
             // Set the Filter method on the ListCollectionView.
             collectionView.Filter = new Predicate<object>(IsInFilter);

@@ -82,20 +82,20 @@ namespace ElbeNor.Factory.Controls
             // Width by 110.
             double by = selectedItemPosition.X - SelectorArrowPosition.X;
 
-            DoubleAnimation a = new DoubleAnimation();
-            a.By = by;
-            a.Duration = new Duration(new TimeSpan(0,0,0,0,800));
+            DoubleAnimation animation = new DoubleAnimation();
+            animation.By = by;
+            animation.Duration = new Duration(new TimeSpan(0,0,0,0,800));
             // Full deceleration makes the arrow start fast and ease into the selected tab.
-            a.DecelerationRatio = 1.0;             
+            animation.DecelerationRatio = 1.0;             
             Storyboard storyBoard = new Storyboard();
-            storyBoard.Children.Add(a);
-            Storyboard.SetTargetName(a, selectorMark.Name);
+            storyBoard.Children.Add(animation);
+            Storyboard.SetTargetName(animation, selectorMark.Name);
             // selectorMark flows right to left with left alignment, so growing its Width pushes
             // the arrow to the right.
-            Storyboard.SetTargetProperty(a, new PropertyPath(WidthProperty));
+            Storyboard.SetTargetProperty(animation, new PropertyPath(WidthProperty));
             // Freezing the animation before Begin lets the storyboard use it without further
             // changes.
-            a.Freeze();
+            animation.Freeze();
             storyBoard.Begin(this);        
         }
 

@@ -31,14 +31,14 @@ namespace ElbeNor.Factory.Controls
 			{
 				// Reads the inner grid's ItemsSource. When it is not a BindingListCollectionView,
 				// nothing counts as adding or editing.
-				BindingListCollectionView bb = taskDataGrid.taskDataGrid.ItemsSource as BindingListCollectionView;
+				BindingListCollectionView view = taskDataGrid.taskDataGrid.ItemsSource as BindingListCollectionView;
 
-				if (bb == null)
+				if (view == null)
 				{
 					return false;
 				}
 
-				return bb.IsAddingNew || bb.IsEditingItem;
+				return view.IsAddingNew || view.IsEditingItem;
 			}
 		}
 	}

@@ -354,24 +354,24 @@ namespace ElbeNor.Factory.Controls
 
             if (Key.Up.Equals(e.Key))
             {
-                double temp = 0;
+                double hours = 0;
 
                 // Up adds 0.5 and writes one decimal, so "2" becomes "2.5". Text that does not
                 // parse is left unchanged.
-                if (double.TryParse(textBox.Text, out temp))
+                if (double.TryParse(textBox.Text, out hours))
                 {
-                    textBox.Text = (temp + 0.5).ToString("F1");
+                    textBox.Text = (hours + 0.5).ToString("F1");
                 }
             }
 
             if (Key.Down.Equals(e.Key))
             {
-                double temp = 0;
+                double hours = 0;
 
                 // Down stops at zero: "0.5" becomes "0.0", while "0.4" stays as it is.
-                if (double.TryParse(textBox.Text, out temp) && temp >= 0.5)
+                if (double.TryParse(textBox.Text, out hours) && hours >= 0.5)
                 {
-                    textBox.Text = (temp - 0.5).ToString("F1");
+                    textBox.Text = (hours - 0.5).ToString("F1");
                 }
             }
         }

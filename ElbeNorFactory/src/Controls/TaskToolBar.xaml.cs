@@ -136,13 +136,13 @@ namespace ElbeNor.Factory.Controls
                 return;
             
             // The items are daily tasks, then one entry per sprint, then project tasks, so the
-            // array holds SPrintCount + 2 entries.
-            int SPrintCount = dataSet.Sprint.Count;
-            string[] items = new string[SPrintCount + 2];
+            // array holds sprintCount + 2 entries.
+            int sprintCount = dataSet.Sprint.Count;
+            string[] items = new string[sprintCount + 2];
             items[0] = Properties.Resources.Daily_tasks;
-            for (int i = 1; i <= SPrintCount; i++)
+            for (int i = 1; i <= sprintCount; i++)
                 items[i] = "Sprint " + i + " " + Properties.Resources.tTasks;
-            items[SPrintCount + 1] = Properties.Resources.Project_tasks;
+            items[sprintCount + 1] = Properties.Resources.Project_tasks;
             taskFilterComboBox.ItemsSource = items;
 
             if (dataSet.Project.Count == 0)

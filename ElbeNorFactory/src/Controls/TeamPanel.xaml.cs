@@ -46,7 +46,7 @@ namespace ElbeNor.Factory.Controls
 		/// <param name="clientName">Name of the client.</param>
 		public void LoadClientContacts(string clientName)
 		{
-			ObjectDataProvider d =
+			ObjectDataProvider contactsProvider =
 				(ObjectDataProvider)FindResource("ClientContactsList");
 			TeamDataSet members = new TeamDataSet();
 			members.Merge(Client.TeamMemberDataSet);
@@ -56,7 +56,7 @@ namespace ElbeNor.Factory.Controls
 				members.Merge(contacts);
 			// The combo boxes read the Member table of this object through the ClientContactsList
 			// resource.
-			d.ObjectInstance = members;
+			contactsProvider.ObjectInstance = members;
 			// Remembered so GenericPanel_Loaded can skip a reload for the same client.
 			OldClientName = clientName;
 			UpdateLayout();
@@ -83,10 +83,10 @@ namespace ElbeNor.Factory.Controls
 		{
 			// OriginalSource is the Remove button of an item template; its DataContext is the role
 			// row view.
-			Button s = e.OriginalSource as Button;
+			Button removeButton = e.OriginalSource as Button;
 			ProjectDataSet.ProjectRoleRow row =
 				Helper.GetRowFromRowView<ProjectDataSet.ProjectRoleRow>
-				(s.DataContext);
+				(removeButton.DataContext);
 
 			if (row == null) return;
 			// Delete removes a row added since the last accept outright and marks any other row as
@@ -187,12 +187,12 @@ namespace ElbeNor.Factory.Controls
 				(e.AddedItems[0]);
 
 			if (member == null) return;
-			Control c = sender as Control;
+			Control comboBox = sender as Control;
 
-			if (c == null) return;
+			if (comboBox == null) return;
 			ProjectDataSet.ProjectRoleRow projectRole =
 				Helper.GetRowFromRowView<ProjectDataSet.ProjectRoleRow>
-				(c.DataContext);
+				(comboBox.DataContext);
 
 			if (projectRole == null) return;
 
@@ -230,12 +230,12 @@ namespace ElbeNor.Factory.Controls
 		/// <param name="e">The <see cref="System.Windows.RoutedEventArgs"/> instance containing the event data.</param>
 		private void memberComboBox_Loaded(object sender, RoutedEventArgs e)
 		{
-			System.Windows.Controls.ComboBox selectedTreeViewItem =
+			System.Windows.Controls.ComboBox comboBox =
 				sender as System.Windows.Controls.ComboBox;
 			// UpdateTarget re-reads ContactId from the row, so the saved contact is matched
 			// against the items the combo box now holds. This can raise SelectionChanged for the
 			// existing choice.
-			selectedTreeViewItem.GetBindingExpression(
+			comboBox.GetBindingExpression(
 				Selector.SelectedValueProperty).UpdateTarget();
 		}
 
