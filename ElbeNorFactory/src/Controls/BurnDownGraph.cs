@@ -116,7 +116,7 @@ namespace ElbeNor.Factory.Controls
             }
             // A new data set always starts showing all sprints. This also raises the sprint change
             // callback when the value was different.
-            ShowOnlySprint = (short)0;
+            ShowOnlySprint = 0;
             ErrorMessagetextBlock.Visibility = System.Windows.Visibility.Hidden;
             try
             {
@@ -346,7 +346,7 @@ namespace ElbeNor.Factory.Controls
                 TextBlock caption = new TextBlock();
                 // Captions run down from MaxHours in tenths, rounded and padded to three digits.
                 // For example, with 200 the first caption is "180".
-                caption.Text = Math.Round((double)(MaxHours - (i * captionScale)), 0).ToString("000");
+                caption.Text = Math.Round(MaxHours - (i * captionScale), 0).ToString("000");
                 caption.TextAlignment = TextAlignment.Right;
                 Viewbox viewBox = new Viewbox();
                 viewBox.HorizontalAlignment = HorizontalAlignment.Left;
