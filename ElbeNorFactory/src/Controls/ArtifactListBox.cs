@@ -160,10 +160,9 @@ namespace ElbeNor.Factory.Controls
 
         private void listBox_Drop(object sender, DragEventArgs e)
         {
-            System.Windows.IDataObject data = e.Data;
             // Only file lists dropped from the shell arrive in this format; any other drop is
             // ignored.
-            string[] fileNames = data.GetData("FileNameW") as string[];
+            string[] fileNames = e.Data.GetData("FileNameW") as string[];
             if (fileNames == null)
                 return;
             TaskViewerBase.AddTaskMaterial(TaskUId, Project.ProjectDocBase, fileNames, false);

@@ -204,8 +204,7 @@ namespace ElbeNor.Factory.Controls
 			{
 				// A parse error or a root that is not a FlowDocument ends in the catch, and the
 				// viewer keeps its old document.
-				FlowDocument doc = (FlowDocument)XamlReader.Load(ms);
-				this.flowDocumentViewer.Document = doc;
+				this.flowDocumentViewer.Document = (FlowDocument)XamlReader.Load(ms);
 			}
 			catch (Exception exception)
 			{
