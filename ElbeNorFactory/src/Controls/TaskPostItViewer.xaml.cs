@@ -22,7 +22,7 @@ namespace ElbeNor.Factory.Controls
         FrameworkElement draggingPostIt;
 
         /// <summary>
-        /// Gets or sets the view that has been filtered skriv
+        /// Gets or sets the view that has been filtered
         /// </summary>
         /// <value>The filtered view.</value>
         protected DataView FilteredView { get; set; }
