@@ -303,12 +303,12 @@ namespace ElbeNor.Factory.Controls
             }
         }
 
-        private void UpdateClientFilterList(ProjectDataSet project)
+        private void UpdateClientFilterList(ProjectDataSet projectDataSet)
         {
-            if ((project == null))
+            if ((projectDataSet == null))
                 return;
 
-            DataView dataView = project.Project.DefaultView;
+            DataView dataView = projectDataSet.Project.DefaultView;
 
             DataTable distinctValues = dataView.ToTable(true, "ClientName");
 

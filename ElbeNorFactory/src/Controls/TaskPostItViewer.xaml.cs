@@ -329,13 +329,13 @@ namespace ElbeNor.Factory.Controls
             {
                 // Returns the first Project row, or null when there is no dataset or the table is
                 // empty.
-                var project = Client.FactoryMainWindow.tabControl.DataContextAsProjectDataSet;
-                if (project == null) return null;
+                var projectDataSet = Client.FactoryMainWindow.tabControl.DataContextAsProjectDataSet;
+                if (projectDataSet == null) return null;
 
-                if (project.Project.Count == 0)
+                if (projectDataSet.Project.Count == 0)
                     return null;
                 else
-                    return project.Project[0];
+                    return projectDataSet.Project[0];
             }
         } 
         #endregion
