@@ -120,14 +120,14 @@ namespace ElbeNor.Factory.Controls
 
         private void UserControl_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            ProjectDataSet.ProjectDataTable projectDataSet = this.DataContext as ProjectDataSet.ProjectDataTable;
+            ProjectDataSet.ProjectDataTable projectTable = this.DataContext as ProjectDataSet.ProjectDataTable;
 
             // Any other DataContext is ignored and the previous view stays in place.
-            if ((projectDataSet == null))
+            if ((projectTable == null))
                 return;
 
             // Create the ListCollectionView.
-            collectionView = new ListCollectionView(projectDataSet.DefaultView);
+            collectionView = new ListCollectionView(projectTable.DefaultView);
 
             // Set the Filter method on the ListCollectionView.
             collectionView.Filter = new Predicate<object>(IsInFilter);
@@ -303,12 +303,12 @@ namespace ElbeNor.Factory.Controls
             }
         }
 
-        private void UpdateClientFilterList(ProjectDataSet project)
+        private void UpdateClientFilterList(ProjectDataSet projectDataSet)
         {
-            if ((project == null))
+            if ((projectDataSet == null))
                 return;
 
-            DataView dataView = project.Project.DefaultView;
+            DataView dataView = projectDataSet.Project.DefaultView;
 
             DataTable distinctValues = dataView.ToTable(true, "ClientName");
 

@@ -22,7 +22,7 @@ namespace ElbeNor.Factory.Controls
         FrameworkElement draggingPostIt;
 
         /// <summary>
-        /// Gets or sets the view that has been filtered skriv
+        /// Gets or sets the view that has been filtered
         /// </summary>
         /// <value>The filtered view.</value>
         protected DataView FilteredView { get; set; }
@@ -329,13 +329,13 @@ namespace ElbeNor.Factory.Controls
             {
                 // Returns the first Project row, or null when there is no dataset or the table is
                 // empty.
-                var project = Client.FactoryMainWindow.tabControl.DataContextAsProjectDataSet;
-                if (project == null) return null;
+                var projectDataSet = Client.FactoryMainWindow.tabControl.DataContextAsProjectDataSet;
+                if (projectDataSet == null) return null;
 
-                if (project.Project.Count == 0)
+                if (projectDataSet.Project.Count == 0)
                     return null;
                 else
-                    return project.Project[0];
+                    return projectDataSet.Project[0];
             }
         } 
         #endregion
@@ -354,24 +354,24 @@ namespace ElbeNor.Factory.Controls
 
             if (Key.Up.Equals(e.Key))
             {
-                double temp = 0;
+                double hours = 0;
 
                 // Up adds 0.5 and writes one decimal, so "2" becomes "2.5". Text that does not
                 // parse is left unchanged.
-                if (double.TryParse(textBox.Text, out temp))
+                if (double.TryParse(textBox.Text, out hours))
                 {
-                    textBox.Text = (temp + 0.5).ToString("F1");
+                    textBox.Text = (hours + 0.5).ToString("F1");
                 }
             }
 
             if (Key.Down.Equals(e.Key))
             {
-                double temp = 0;
+                double hours = 0;
 
                 // Down stops at zero: "0.5" becomes "0.0", while "0.4" stays as it is.
-                if (double.TryParse(textBox.Text, out temp) && temp >= 0.5)
+                if (double.TryParse(textBox.Text, out hours) && hours >= 0.5)
                 {
-                    textBox.Text = (temp - 0.5).ToString("F1");
+                    textBox.Text = (hours - 0.5).ToString("F1");
                 }
             }
         }
