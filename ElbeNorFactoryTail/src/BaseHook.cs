@@ -244,8 +244,7 @@ namespace ElbeNor.Factory.Tail {
             comment.StartInfo.UseShellExecute = false;
             comment.StartInfo.RedirectStandardOutput = true;
             comment.Start();
-            string output = comment.StandardOutput.ReadToEnd();
-            return output;
+            return comment.StandardOutput.ReadToEnd();
         }
         
         
@@ -263,8 +262,7 @@ namespace ElbeNor.Factory.Tail {
             propset.StartInfo.UseShellExecute = false;
             propset.StartInfo.RedirectStandardOutput = true;
             propset.Start();
-            string output = propset.StandardOutput.ReadToEnd();
-            return output;
+            return propset.StandardOutput.ReadToEnd();
         }
 
         /// <summary>
@@ -295,8 +293,7 @@ namespace ElbeNor.Factory.Tail {
             comment.StartInfo.UseShellExecute = false;
             comment.StartInfo.RedirectStandardOutput = true;
             comment.Start();
-            string output = comment.StandardOutput.ReadToEnd();
-            return output;
+            return comment.StandardOutput.ReadToEnd();
         }
 
         protected static string GetMadeByUser()
