@@ -298,17 +298,17 @@ namespace ElbeNor.Factory.Tail {
 
         protected static string GetMadeByUser()
         {
-            var result = new Process();
-            result.StartInfo.FileName = Tail.Properties.Settings.Default.SVNBinPath + "\\svnlook.exe";
-            result.StartInfo.Arguments = "info -t " + Transaction + " \"" + Repository + "\""; ;
-            result.StartInfo.UseShellExecute = false;
-            result.StartInfo.RedirectStandardOutput = true;
-            result.Start();
-            string output = result.StandardOutput.ReadToEnd();
-            var strings = output.Split(new[] { '\n' });
+            var info = new Process();
+            info.StartInfo.FileName = Tail.Properties.Settings.Default.SVNBinPath + "\\svnlook.exe";
+            info.StartInfo.Arguments = "info -t " + Transaction + " \"" + Repository + "\""; ;
+            info.StartInfo.UseShellExecute = false;
+            info.StartInfo.RedirectStandardOutput = true;
+            info.Start();
+            string output = info.StandardOutput.ReadToEnd();
+            var lines = output.Split(new[] { '\n' });
             // The first line of svnlook info is the author. Only the trailing '\r' of a CRLF
             // ending is removed.
-            return strings[0].Replace("\r", "");
+            return lines[0].Replace("\r", "");
         }
 
         /// <summary>
@@ -316,15 +316,15 @@ namespace ElbeNor.Factory.Tail {
         /// </summary>
         protected static string GetMadeByUserByRevision()
         {
-            var result = new Process();
-            result.StartInfo.FileName = Tail.Properties.Settings.Default.SVNBinPath + "\\svnlook.exe";
-            result.StartInfo.Arguments = "info -r " + Revision + " \"" + Repository + "\"";
-            result.StartInfo.UseShellExecute = false;
-            result.StartInfo.RedirectStandardOutput = true;
-            result.Start();
-            string output = result.StandardOutput.ReadToEnd();
-            var strings = output.Split(new[] { '\n' });
-            return strings[0].Replace("\r", "");
+            var info = new Process();
+            info.StartInfo.FileName = Tail.Properties.Settings.Default.SVNBinPath + "\\svnlook.exe";
+            info.StartInfo.Arguments = "info -r " + Revision + " \"" + Repository + "\"";
+            info.StartInfo.UseShellExecute = false;
+            info.StartInfo.RedirectStandardOutput = true;
+            info.Start();
+            string output = info.StandardOutput.ReadToEnd();
+            var lines = output.Split(new[] { '\n' });
+            return lines[0].Replace("\r", "");
         }
 
         protected static int GetTaskId(string comment)
