@@ -300,7 +300,7 @@ namespace ElbeNor.Factory.Tail {
         {
             var info = new Process();
             info.StartInfo.FileName = Tail.Properties.Settings.Default.SVNBinPath + "\\svnlook.exe";
-            info.StartInfo.Arguments = "info -t " + Transaction + " \"" + Repository + "\""; ;
+            info.StartInfo.Arguments = "info -t " + Transaction + " \"" + Repository + "\"";
             info.StartInfo.UseShellExecute = false;
             info.StartInfo.RedirectStandardOutput = true;
             info.Start();
