@@ -246,7 +246,7 @@ namespace ElbeNor.XPSTools
             FlowDocument flowDocument = XamlReader.Load(stream) as FlowDocument;
             TextRange sourceDocument = new TextRange(flowDocument.ContentStart, flowDocument.ContentEnd);
             MemoryStream outputStream = new MemoryStream();
-            sourceDocument.Save(outputStream, DataFormats.XamlPackage.ToString());
+            sourceDocument.Save(outputStream, DataFormats.XamlPackage);
             outputStream.Position = 0;
             // The cast to int limits the package to int.MaxValue bytes.
             byte[] xpsBytes = new byte[outputStream.Length];
