@@ -10,7 +10,7 @@ using Xunit;
 namespace ElbeNor.Factory.Tests
 {
     /// <summary>
-    /// Jobs 1, 2, 3 and 12 through the running server: sign-in, project lists, a new project from a
+    /// Through the running server: sign-in, project lists, a new project from a
     /// template, and the two pages.
     /// </summary>
     [Collection("Service")]

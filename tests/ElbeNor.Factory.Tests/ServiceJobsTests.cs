@@ -8,7 +8,8 @@ using Xunit;
 namespace ElbeNor.Factory.Tests
 {
     /// <summary>
-    /// Jobs 4 to 11 through the running server, on projects, tasks and members the tests make.
+    /// Project edits, proposals, tasks, time tracking, tails, team, reports and indicators through the
+    /// running server, on projects, tasks and members the tests make.
     /// </summary>
     [Collection("Service")]
     public class ServiceJobsTests

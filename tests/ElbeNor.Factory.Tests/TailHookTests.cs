@@ -9,7 +9,7 @@ using Xunit;
 namespace ElbeNor.Factory.Tests
 {
     /// <summary>
-    /// Job 13: the post-commit hook, installed in a repository made with svnadmin, tails real
+    /// The post-commit hook, installed in a repository made with svnadmin, tails real
     /// commits on the running server.
     /// </summary>
     [Collection("Service")]
