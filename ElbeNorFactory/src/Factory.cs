@@ -51,7 +51,6 @@ namespace ElbeNor.Factory
 
         private void TailArtifacts(string repositoryURL, string taskUId, string[] artifactsPath, int revision, bool isSourceControled)
         {
-            TaskDataSet dsTaskTail = new TaskDataSet();
             foreach (string path in artifactsPath)
             {
                 string artExt = GetArtifactExtension(path);
@@ -983,9 +982,7 @@ namespace ElbeNor.Factory
         {
             ProjectDataSet dsProject = this.RetriveProject(projectUId);
             EmailDataSet dsEmail = new EmailDataSet();
-            EmailDataSet emailDataSet2 = dsEmail;
-            string[] strArray1 = new string[] { dsProject.Project[0].Category, @"\", templatePath };
-            emailDataSet2.ReadXml(PathInsideFolder(serverFilePath + @".\Templates\", string.Concat(strArray1)));
+            dsEmail.ReadXml(PathInsideFolder(serverFilePath + @".\Templates\", dsProject.Project[0].Category + @"\" + templatePath));
             dsEmail.Email[0].Subject = dsEmail.Email[0].Subject.Replace("$ProjectName$", dsProject.Project[0].ProjectName);
             dsEmail.Email[0].Subject = dsEmail.Email[0].Subject.Replace("$ClientName$", dsProject.Project[0].ClientName);
             dsEmail.Email[0].Body = dsEmail.Email[0].Body.Replace("$ProjectName$", dsProject.Project[0].ProjectName);
