@@ -523,9 +523,9 @@ namespace ElbeNor.Factory
             {
                 return string.Empty;
             }
-            if ((Properties.Settings.Default.TaskMinCommitHours != 0f) && ((hours % ((double)Properties.Settings.Default.TaskMinCommitHours)) != 0.0))
+            if ((Properties.Settings.Default.TaskMinCommitHours != 0f) && ((hours % Properties.Settings.Default.TaskMinCommitHours) != 0.0))
             {
-                int totalPart = (int)(hours / ((double)Properties.Settings.Default.TaskMinCommitHours));
+                int totalPart = (int)(hours / Properties.Settings.Default.TaskMinCommitHours);
                 hours = (totalPart * Properties.Settings.Default.TaskMinCommitHours) + Properties.Settings.Default.TaskMinCommitHours;
             }
             if (hours < 0.0)
@@ -536,11 +536,11 @@ namespace ElbeNor.Factory
             {
                 if (!closeIt)
                 {
-                    taskTA.AddsActualEffort(new double?((float)hours), taskUId);
+                    taskTA.AddsActualEffort((float)hours, taskUId);
                 }
                 else
                 {
-                    taskTA.CloseTask(new double?((float)hours), taskUId);
+                    taskTA.CloseTask((float)hours, taskUId);
                 }
                 taskTA.UpdateTaskBacklogItemStatus(taskUId);
             }
