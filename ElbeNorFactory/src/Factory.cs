@@ -397,7 +397,7 @@ namespace ElbeNor.Factory
                         }
                     }
                 }
-                if (taskRow.IsFinishNull() && (taskRow.Status == 4))
+                if (taskRow.IsFinishNull() && (taskRow.Status == (short)TaskStatus.Done))
                 {
                     resultMessage = resultMessage + "\nYou should provided a finish date for the task '" + taskRow.TaskName + "'.";
                 }

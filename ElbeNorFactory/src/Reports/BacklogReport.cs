@@ -124,7 +124,7 @@ namespace ElbeNor.Factory.Reports
         ProjectDataSet.SprintRow sprint = (ProjectDataSet.SprintRow)sprintRow;
         // Only done items (status=2) started and finished within the sprint count. Dates are
         // embedded as culture-formatted short date strings; a sprint without ExpirationDate has no end.
-        string selection = "status=2 and StartDate >= '" + sprint.StartDate.ToShortDateString() + "' and FinishDate <= '" + (sprint.IsExpirationDateNull() ? DateTime.MaxValue : sprint.ExpirationDate).ToShortDateString() + "'";
+        string selection = "status=" + (int)BacklogItemStatus.Done + " and StartDate >= '" + sprint.StartDate.ToShortDateString() + "' and FinishDate <= '" + (sprint.IsExpirationDateNull() ? DateTime.MaxValue : sprint.ExpirationDate).ToShortDateString() + "'";
         string guids = "";
         foreach (DataRow backlogItemRow in project.BacklogItem.Select(selection))
         {
@@ -156,7 +156,7 @@ namespace ElbeNor.Factory.Reports
       if (!project.Project.Columns.Contains("Speed"))
         project.Project.Columns.Add("Speed", typeof(Double));
 
-      string selection = "status=2";
+      string selection = "status=" + (int)BacklogItemStatus.Done;
 
       double totalSize = 0;
       double.TryParse(project.BacklogItem.Compute("SUM(Size)", selection).ToString(), out totalSize);
