@@ -1527,17 +1527,17 @@ namespace ElbeNor.Factory
                 ors.Open(sSQL, conn, CursorTypeEnum.adOpenForwardOnly, LockTypeEnum.adLockReadOnly, -1);
                 while (!ors.EOF)
                 {
-                    Object objExchangeNameField = null;
+                    Object objExchangeCompanyField = null;
                     try
                     {
-                        objExchangeNameField = ors.Fields["urn:schemas:contacts:o"].Value;
+                        objExchangeCompanyField = ors.Fields["urn:schemas:contacts:o"].Value;
                     }
                     catch (Exception)
                     {
                     }
-                    if (objExchangeNameField is String && !result.Contains((String)objExchangeNameField))
+                    if (objExchangeCompanyField is String && !result.Contains((String)objExchangeCompanyField))
                     {
-                        result.Add((String)objExchangeNameField);
+                        result.Add((String)objExchangeCompanyField);
                     }
                     ors.MoveNext();
                 }
@@ -1590,7 +1590,7 @@ namespace ElbeNor.Factory
                         objExchangeName = (String)ors.Fields["urn:schemas:contacts:cn"].Value;
                     }
                     String objExchangeCompanyField = (String)ors.Fields["urn:schemas:contacts:o"].Value;
-                    String objExchangeEmailField = ownerCompany + "\n";
+                    String contactData = ownerCompany + "\n";
                     String memberEmail = "";
                     try
                     {
@@ -1599,27 +1599,27 @@ namespace ElbeNor.Factory
                     catch (Exception) { }
                     try
                     {
-                        objExchangeEmailField += (String)ors.Fields["urn:schemas:contacts:telephoneNumber"].Value+"\n";
+                        contactData += (String)ors.Fields["urn:schemas:contacts:telephoneNumber"].Value+"\n";
                     }
                     catch (Exception) { }
                     try
                     {
-                        objExchangeEmailField += (String)ors.Fields["urn:schemas:contacts:street"].Value + "\n";
+                        contactData += (String)ors.Fields["urn:schemas:contacts:street"].Value + "\n";
                     }
                     catch (Exception) { }
                     try
                     {
-                        objExchangeEmailField += (String)ors.Fields["urn:schemas:contacts:postalCode"].Value + "\n";
+                        contactData += (String)ors.Fields["urn:schemas:contacts:postalCode"].Value + "\n";
                     }
                     catch (Exception) { }
                     try
                     {
-                        objExchangeEmailField += (String)ors.Fields["urn:schemas:contacts:l"].Value + " - ";
+                        contactData += (String)ors.Fields["urn:schemas:contacts:l"].Value + " - ";
                     }
                     catch (Exception) { }
                     try
                     {
-                        objExchangeEmailField += objExchangeCompanyField + "\n";
+                        contactData += objExchangeCompanyField + "\n";
                     }
                     catch (Exception) { }
                     string memberUId = ownerCompany.Replace("#", "") + "#" + objExchangeName.Replace("#", "");
@@ -1629,7 +1629,7 @@ namespace ElbeNor.Factory
                         memberUId = ownerCompany.Replace("#", "") + "#" + objExchangeName.Replace("#", "") + increment.ToString();
                         increment++;
                     }
-                    dsTeam.Member.AddMemberRow(memberUId, "", objExchangeName, false, false, true, false, false, memberEmail, objExchangeEmailField, objExchangeCompanyField, true, null, false, false);
+                    dsTeam.Member.AddMemberRow(memberUId, "", objExchangeName, false, false, true, false, false, memberEmail, contactData, objExchangeCompanyField, true, null, false, false);
                     ors.MoveNext();
                 }
                 ors.Close();

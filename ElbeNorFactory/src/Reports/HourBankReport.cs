@@ -46,23 +46,23 @@ namespace ElbeNor.Factory.Reports
 
         public override DataSet CreateDataSet()
         {
-            ElbeNor.Factory.Data.ProjectHourBankDataSet localProject = new ElbeNor.Factory.Data.ProjectHourBankDataSet();
+            ElbeNor.Factory.Data.ProjectHourBankDataSet hourBank = new ElbeNor.Factory.Data.ProjectHourBankDataSet();
             // Constraints are off while tables are filled separately and merged, since related
             // rows may be missing.
-            localProject.EnforceConstraints = false;
-            payableTasksTA.FillByProjectUId(localProject.PayableTasks, ProjectUId);
-            ElbeNor.Factory.Data.ProjectDataSet tmpProject = factory.RetriveProjectWithOutProposal(ProjectUId);
-            tmpProject.EnforceConstraints = false;
-            // Columns are added before Merge so they carry into localProject's schema.
-            tmpProject.Project.Columns.Add("CurrentSprintUId", typeof(string));
-            ProjectDataSet.SprintRow currentSprint = tmpProject.Project[0].CurrentSprint;
+            hourBank.EnforceConstraints = false;
+            payableTasksTA.FillByProjectUId(hourBank.PayableTasks, ProjectUId);
+            ElbeNor.Factory.Data.ProjectDataSet project = factory.RetriveProjectWithOutProposal(ProjectUId);
+            project.EnforceConstraints = false;
+            // Columns are added before Merge so they carry into hourBank's schema.
+            project.Project.Columns.Add("CurrentSprintUId", typeof(string));
+            ProjectDataSet.SprintRow currentSprint = project.Project[0].CurrentSprint;
             if (currentSprint != null)
-              tmpProject.Project[0]["CurrentSprintUId"] = currentSprint.SprintUId;
+              project.Project[0]["CurrentSprintUId"] = currentSprint.SprintUId;
 
-            tmpProject.Sprint.Columns.Add("ExpirationDateString", typeof(string));
-            tmpProject.Sprint.Columns.Add("StartDateString", typeof(string));
-            tmpProject.Sprint.Columns.Add("ApprovalDateString", typeof(string));
-            foreach (ProjectDataSet.SprintRow sprint in tmpProject.Sprint)
+            project.Sprint.Columns.Add("ExpirationDateString", typeof(string));
+            project.Sprint.Columns.Add("StartDateString", typeof(string));
+            project.Sprint.Columns.Add("ApprovalDateString", typeof(string));
+            foreach (ProjectDataSet.SprintRow sprint in project.Sprint)
             {
                 sprint["StartDateString"] = MiniShortDateString(sprint.StartDate);
                 if (!sprint.IsExpirationDateNull())
@@ -71,11 +71,11 @@ namespace ElbeNor.Factory.Reports
                     sprint["ApprovalDateString"] = MiniShortDateString(sprint.ApprovalDate);
             }
 
-            reportChildTA.FillByPaymentProjectUId(localProject.ProjectHourBankChildProjects, ProjectUId);
+            reportChildTA.FillByPaymentProjectUId(hourBank.ProjectHourBankChildProjects, ProjectUId);
             // Merge brings the Project, Sprint and BacklogItem tables across; AdjustDataSet reads
             // them by name.
-            localProject.Merge(tmpProject);
-            return localProject;
+            hourBank.Merge(project);
+            return hourBank;
         }
 
         public override DataSet AdjustDataSet(DataSet report)
@@ -107,13 +107,13 @@ namespace ElbeNor.Factory.Reports
         {
             report.PayableTasks.Columns.Add("StartString", typeof(string));
             report.PayableTasks.Columns.Add("FinishString", typeof(string));
-            foreach (ProjectHourBankDataSet.PayableTasksRow Task in report.PayableTasks)
+            foreach (ProjectHourBankDataSet.PayableTasksRow payableTask in report.PayableTasks)
             {
                 // Null dates leave the formatted string columns null instead of throwing.
-                if (!Task.IsStartNull())
-                    Task["StartString"] = MiniShortDateString(Task.Start);
-                if (!Task.IsFinishNull())
-                    Task["FinishString"] = MiniShortDateString(Task.Finish);
+                if (!payableTask.IsStartNull())
+                    payableTask["StartString"] = MiniShortDateString(payableTask.Start);
+                if (!payableTask.IsFinishNull())
+                    payableTask["FinishString"] = MiniShortDateString(payableTask.Finish);
             }
             
             report.ProjectHourBankChildProjects.Columns.Add("StartDateString", typeof(string));

@@ -54,15 +54,15 @@ namespace ElbeNor.Factory.Reports
       // Templates live under App_Data/ReportTemplates/<TemplateTypeName>/ relative to the server
       // path.
       string filePath = Factory.ServerPath + ".\\App_Data\\ReportTemplates\\" + TemplateTypeName + "\\";
-      string[] tmpList = Directory.GetFiles(filePath, "*.xslt");
+      string[] templateFiles = Directory.GetFiles(filePath, "*.xslt");
 
       List<String> templateList = new List<string>();
-      for (int i = 0; i < tmpList.Length; i++)
+      for (int i = 0; i < templateFiles.Length; i++)
       {
-        string tmpName = Path.GetFileName(tmpList[i]);
+        string fileName = Path.GetFileName(templateFiles[i]);
         // File names starting with an underscore are left out of the selectable list.
-        if (!tmpName.StartsWith("_"))
-          templateList.Add(tmpName);
+        if (!fileName.StartsWith("_"))
+          templateList.Add(fileName);
       }
       return templateList.ToArray();
     }
