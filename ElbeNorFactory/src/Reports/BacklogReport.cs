@@ -62,7 +62,7 @@ namespace ElbeNor.Factory.Reports
       if (lastSprint != null)
         completeReport.Project[0]["LastSprintUId"] = lastSprint.SprintUId;
 
-      // -1 is passed through as given; the tasks feed both speed calculations.
+      // -1 asks for the tasks of every sprint; they feed both speed calculations.
       TaskDataSet tasks = factory.RetriveProjectTasks(completeReport.Project[0].ProjectUId, -1);
       CalcSprintSpeed(completeReport, tasks);
       CalcProjectSpeed(completeReport, tasks);
