@@ -51,7 +51,6 @@ namespace ElbeNor.Factory
 
         private void TailArtifacts(string repositoryURL, string taskUId, string[] artifactsPath, int revision, bool isSourceControled)
         {
-            TaskDataSet dsTaskTail = new TaskDataSet();
             foreach (string path in artifactsPath)
             {
                 string artExt = GetArtifactExtension(path);
@@ -398,7 +397,7 @@ namespace ElbeNor.Factory
                         }
                     }
                 }
-                if (taskRow.IsFinishNull() && (taskRow.Status == 4))
+                if (taskRow.IsFinishNull() && (taskRow.Status == (short)TaskStatus.Done))
                 {
                     resultMessage = resultMessage + "\nYou should provided a finish date for the task '" + taskRow.TaskName + "'.";
                 }
@@ -524,9 +523,9 @@ namespace ElbeNor.Factory
             {
                 return string.Empty;
             }
-            if ((Properties.Settings.Default.TaskMinCommitHours != 0f) && ((hours % ((double)Properties.Settings.Default.TaskMinCommitHours)) != 0.0))
+            if ((Properties.Settings.Default.TaskMinCommitHours != 0f) && ((hours % Properties.Settings.Default.TaskMinCommitHours) != 0.0))
             {
-                int totalPart = (int)(hours / ((double)Properties.Settings.Default.TaskMinCommitHours));
+                int totalPart = (int)(hours / Properties.Settings.Default.TaskMinCommitHours);
                 hours = (totalPart * Properties.Settings.Default.TaskMinCommitHours) + Properties.Settings.Default.TaskMinCommitHours;
             }
             if (hours < 0.0)
@@ -537,11 +536,11 @@ namespace ElbeNor.Factory
             {
                 if (!closeIt)
                 {
-                    taskTA.AddsActualEffort(new double?((float)hours), taskUId);
+                    taskTA.AddsActualEffort((float)hours, taskUId);
                 }
                 else
                 {
-                    taskTA.CloseTask(new double?((float)hours), taskUId);
+                    taskTA.CloseTask((float)hours, taskUId);
                 }
                 taskTA.UpdateTaskBacklogItemStatus(taskUId);
             }
@@ -983,9 +982,7 @@ namespace ElbeNor.Factory
         {
             ProjectDataSet dsProject = this.RetriveProject(projectUId);
             EmailDataSet dsEmail = new EmailDataSet();
-            EmailDataSet emailDataSet2 = dsEmail;
-            string[] strArray1 = new string[] { dsProject.Project[0].Category, @"\", templatePath };
-            emailDataSet2.ReadXml(PathInsideFolder(serverFilePath + @".\Templates\", string.Concat(strArray1)));
+            dsEmail.ReadXml(PathInsideFolder(serverFilePath + @".\Templates\", dsProject.Project[0].Category + @"\" + templatePath));
             dsEmail.Email[0].Subject = dsEmail.Email[0].Subject.Replace("$ProjectName$", dsProject.Project[0].ProjectName);
             dsEmail.Email[0].Subject = dsEmail.Email[0].Subject.Replace("$ClientName$", dsProject.Project[0].ClientName);
             dsEmail.Email[0].Body = dsEmail.Email[0].Body.Replace("$ProjectName$", dsProject.Project[0].ProjectName);
@@ -1530,17 +1527,17 @@ namespace ElbeNor.Factory
                 ors.Open(sSQL, conn, CursorTypeEnum.adOpenForwardOnly, LockTypeEnum.adLockReadOnly, -1);
                 while (!ors.EOF)
                 {
-                    Object objExchangeNameField = null;
+                    Object objExchangeCompanyField = null;
                     try
                     {
-                        objExchangeNameField = ors.Fields["urn:schemas:contacts:o"].Value;
+                        objExchangeCompanyField = ors.Fields["urn:schemas:contacts:o"].Value;
                     }
                     catch (Exception)
                     {
                     }
-                    if (objExchangeNameField is String && !result.Contains((String)objExchangeNameField))
+                    if (objExchangeCompanyField is String && !result.Contains((String)objExchangeCompanyField))
                     {
-                        result.Add((String)objExchangeNameField);
+                        result.Add((String)objExchangeCompanyField);
                     }
                     ors.MoveNext();
                 }
@@ -1593,7 +1590,7 @@ namespace ElbeNor.Factory
                         objExchangeName = (String)ors.Fields["urn:schemas:contacts:cn"].Value;
                     }
                     String objExchangeCompanyField = (String)ors.Fields["urn:schemas:contacts:o"].Value;
-                    String objExchangeEmailField = ownerCompany + "\n";
+                    String contactData = ownerCompany + "\n";
                     String memberEmail = "";
                     try
                     {
@@ -1602,27 +1599,27 @@ namespace ElbeNor.Factory
                     catch (Exception) { }
                     try
                     {
-                        objExchangeEmailField += (String)ors.Fields["urn:schemas:contacts:telephoneNumber"].Value+"\n";
+                        contactData += (String)ors.Fields["urn:schemas:contacts:telephoneNumber"].Value+"\n";
                     }
                     catch (Exception) { }
                     try
                     {
-                        objExchangeEmailField += (String)ors.Fields["urn:schemas:contacts:street"].Value + "\n";
+                        contactData += (String)ors.Fields["urn:schemas:contacts:street"].Value + "\n";
                     }
                     catch (Exception) { }
                     try
                     {
-                        objExchangeEmailField += (String)ors.Fields["urn:schemas:contacts:postalCode"].Value + "\n";
+                        contactData += (String)ors.Fields["urn:schemas:contacts:postalCode"].Value + "\n";
                     }
                     catch (Exception) { }
                     try
                     {
-                        objExchangeEmailField += (String)ors.Fields["urn:schemas:contacts:l"].Value + " - ";
+                        contactData += (String)ors.Fields["urn:schemas:contacts:l"].Value + " - ";
                     }
                     catch (Exception) { }
                     try
                     {
-                        objExchangeEmailField += objExchangeCompanyField + "\n";
+                        contactData += objExchangeCompanyField + "\n";
                     }
                     catch (Exception) { }
                     string memberUId = ownerCompany.Replace("#", "") + "#" + objExchangeName.Replace("#", "");
@@ -1632,7 +1629,7 @@ namespace ElbeNor.Factory
                         memberUId = ownerCompany.Replace("#", "") + "#" + objExchangeName.Replace("#", "") + increment.ToString();
                         increment++;
                     }
-                    dsTeam.Member.AddMemberRow(memberUId, "", objExchangeName, false, false, true, false, false, memberEmail, objExchangeEmailField, objExchangeCompanyField, true, null, false, false);
+                    dsTeam.Member.AddMemberRow(memberUId, "", objExchangeName, false, false, true, false, false, memberEmail, contactData, objExchangeCompanyField, true, null, false, false);
                     ors.MoveNext();
                 }
                 ors.Close();

@@ -62,7 +62,7 @@ namespace ElbeNor.Factory.Reports
       if (lastSprint != null)
         completeReport.Project[0]["LastSprintUId"] = lastSprint.SprintUId;
 
-      // -1 is passed through as given; the tasks feed both speed calculations.
+      // -1 asks for the tasks of every sprint; they feed both speed calculations.
       TaskDataSet tasks = factory.RetriveProjectTasks(completeReport.Project[0].ProjectUId, -1);
       CalcSprintSpeed(completeReport, tasks);
       CalcProjectSpeed(completeReport, tasks);
@@ -124,7 +124,7 @@ namespace ElbeNor.Factory.Reports
         ProjectDataSet.SprintRow sprint = (ProjectDataSet.SprintRow)sprintRow;
         // Only done items (status=2) started and finished within the sprint count. Dates are
         // embedded as culture-formatted short date strings; a sprint without ExpirationDate has no end.
-        string selection = "status=2 and StartDate >= '" + sprint.StartDate.ToShortDateString() + "' and FinishDate <= '" + (sprint.IsExpirationDateNull() ? DateTime.MaxValue : sprint.ExpirationDate).ToShortDateString() + "'";
+        string selection = "status=" + (int)BacklogItemStatus.Done + " and StartDate >= '" + sprint.StartDate.ToShortDateString() + "' and FinishDate <= '" + (sprint.IsExpirationDateNull() ? DateTime.MaxValue : sprint.ExpirationDate).ToShortDateString() + "'";
         string guids = "";
         foreach (DataRow backlogItemRow in project.BacklogItem.Select(selection))
         {
@@ -156,7 +156,7 @@ namespace ElbeNor.Factory.Reports
       if (!project.Project.Columns.Contains("Speed"))
         project.Project.Columns.Add("Speed", typeof(Double));
 
-      string selection = "status=2";
+      string selection = "status=" + (int)BacklogItemStatus.Done;
 
       double totalSize = 0;
       double.TryParse(project.BacklogItem.Compute("SUM(Size)", selection).ToString(), out totalSize);
