@@ -325,15 +325,15 @@ namespace ElbeNor.Factory.Data {
 
         public static int CalcWorkDayCount(DateTime start, DateTime end)
         {
-            DateTime ptr = start.Date;
+            DateTime day = start.Date;
 
             int count = 0;
-            while (ptr <= end.Date)
+            while (day <= end.Date)
             {
-                if (ProjectDataSet.IsWorkDay(ptr))
+                if (ProjectDataSet.IsWorkDay(day))
                     count++;
 
-                ptr = ptr.AddDays(1);
+                day = day.AddDays(1);
             }
             return count;
         }

@@ -173,16 +173,16 @@ namespace ElbeNor.Factory.Data {
             private void UpdateCalculatedBacklogCosts() {
                 decimal totalCost = 0;
                 decimal totalPrice = 0;
-                decimal at_cost;
-                decimal at_price;
-                double at_hours;
+                decimal itemCost;
+                decimal itemPrice;
+                double itemHours;
                 foreach (ProposalItemRow row in this.GetProposalItemRows()) {
-                    at_cost = 0;
-                    at_price = 0;
-                    at_hours = 0;
+                    itemCost = 0;
+                    itemPrice = 0;
+                    itemHours = 0;
                     this.ProjectDataSet.CalcItemCosts(row.BacklogItemUId, row.SprintUId,
-                        row.BaseLine, out at_cost, out at_price, out at_hours);
-                    totalCost += at_cost; totalPrice += at_price;
+                        row.BaseLine, out itemCost, out itemPrice, out itemHours);
+                    totalCost += itemCost; totalPrice += itemPrice;
                 }
 
                 this["CalculatedBacklogPrice"] = totalPrice;
@@ -200,11 +200,11 @@ namespace ElbeNor.Factory.Data {
             }
 
             private void UpdateCalculatedFixedCost() {
-                object o = this.ProjectDataSet.ProposalFixedCostItem
+                object fixedCost = this.ProjectDataSet.ProposalFixedCostItem
                   .Compute("SUM(ItemValue)", "ProposalUId='" + this.ProposalUId + "' AND Payable=1");
 
-                if ((o != null) && !o.Equals(System.DBNull.Value)) {
-                    this["CalculatedFixedCost"] = o;
+                if ((fixedCost != null) && !fixedCost.Equals(System.DBNull.Value)) {
+                    this["CalculatedFixedCost"] = fixedCost;
                 }
                 else {
                     this["CalculatedFixedCost"] = 0;
@@ -224,16 +224,16 @@ namespace ElbeNor.Factory.Data {
                 ProjectDataSet.BacklogItemUnitDataTable unitTable = this.ProjectDataSet.BacklogItemUnit;
                 ProjectDataSet.BacklogItemUnitRow unitRow;
                 double hours;
-                object didashours;
+                object unitHours;
 
                 foreach (System.Data.DataRow dr in unitTable.Select("Type <> " + (short)BacklogItemUnitType.Scope +
                     " and ProjectUId='" + this.ProjectUId + "'")) {
                     unitRow = (ProjectDataSet.BacklogItemUnitRow)dr;
                     hours = 0;
-                    didashours = this.ProjectDataSet.VisibleBacklogItem.Compute("SUM(" + this.ProjectDataSet.GetVisibleUnitColumnName(unitRow.UnitName) + ")",
+                    unitHours = this.ProjectDataSet.VisibleBacklogItem.Compute("SUM(" + this.ProjectDataSet.GetVisibleUnitColumnName(unitRow.UnitName) + ")",
                         "ProjectUId='" + this.ProjectUId + "' and IsAtProposal=1");
-                    if (didashours != null) {
-                        double.TryParse(didashours.ToString(), out hours);
+                    if (unitHours != null) {
+                        double.TryParse(unitHours.ToString(), out hours);
                     }
                     unitRow["HoursAtProposal"] = hours;
                 }
