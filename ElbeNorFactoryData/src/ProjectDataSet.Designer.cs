@@ -629,7 +629,6 @@ namespace ElbeNor.Factory.Data {
 
             string unitName = e.Column.ExtendedProperties["unitName"].ToString();
             int baseLine = (int)e.Row["BaseLine"];
-            this.Project.FindByProjectUId(e.Row["ProjectUId"].ToString());
             SprintRow sprint = this.Sprint.FindBySprintUId(e.Row["SprintUId"].ToString());
 
             if (sprint == null)
