@@ -325,15 +325,15 @@ namespace ElbeNor.Factory.Data {
 
         public static int CalcWorkDayCount(DateTime start, DateTime end)
         {
-            DateTime ptr = start.Date;
+            DateTime day = start.Date;
 
             int count = 0;
-            while (ptr <= end.Date)
+            while (day <= end.Date)
             {
-                if (ProjectDataSet.IsWorkDay(ptr))
+                if (ProjectDataSet.IsWorkDay(day))
                     count++;
 
-                ptr = ptr.AddDays(1);
+                day = day.AddDays(1);
             }
             return count;
         }
@@ -629,7 +629,6 @@ namespace ElbeNor.Factory.Data {
 
             string unitName = e.Column.ExtendedProperties["unitName"].ToString();
             int baseLine = (int)e.Row["BaseLine"];
-            this.Project.FindByProjectUId(e.Row["ProjectUId"].ToString());
             SprintRow sprint = this.Sprint.FindBySprintUId(e.Row["SprintUId"].ToString());
 
             if (sprint == null)
