@@ -463,14 +463,14 @@ namespace ElbeNor.Factory
         public TaskDataSet RetriveDaillyProjectTasks(string projectUId)
         {
             TaskDataSet dsTask = new TaskDataSet();
-            decimal lastWorkedDays = new decimal(1);
+            decimal lastWorkedDays = 1m;
             if (DateTime.Today.DayOfWeek == DayOfWeek.Sunday)
             {
-                lastWorkedDays = new decimal(2);
+                lastWorkedDays = 2m;
             }
             if (DateTime.Today.DayOfWeek == DayOfWeek.Monday)
             {
-                lastWorkedDays = new decimal(3);
+                lastWorkedDays = 3m;
             }
             taskTA.FillDaillyByProjectUId(dsTask.Task, projectUId, lastWorkedDays);
             return dsTask;
